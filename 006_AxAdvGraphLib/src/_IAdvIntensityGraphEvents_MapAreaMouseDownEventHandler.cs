@@ -1,0 +1,9 @@
+namespace AxAdvGraphLib {
+	/// <summary>
+	/// xPos and yPos set on e are written back to the control after handlers return.
+	/// </summary>
+	public delegate void
+		_IAdvIntensityGraphEvents_MapAreaMouseDownEventHandler(
+		object sender,
+		_IAdvIntensityGraphEvents_MapAreaMouseDownEvent e);
+}
