@@ -33,7 +33,10 @@ namespace AdvGraphLib
 		advCrosshairsMinorXMinorY,
 		advCrosshairsMinorXMajorY,
 		advCrosshairsMajorXMinorY,
-		advCrosshairsNone
+		advCrosshairsNone,
+		// The names the program uses for the two cursor lines: XLine is horizontal, YLine vertical.
+		XLine = 1,
+		YLine = 0
 	}
 	[global::System.Runtime.InteropServices.Guid("0065BA00-052B-439A-912C-69E212C0DDC8")]
 	public enum AdvCursorSnapMode
@@ -158,6 +161,58 @@ namespace AdvGraphLib
 		[global::System.Runtime.InteropServices.DispId(42)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void ChartFileStop();
+		[DispId(1)]
+		public virtual extern IAdvAxes Axes { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(2)]
+		public virtual extern string Caption { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(3)]
+		public virtual extern IAdvCursors Cursors { [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(4)]
+		public virtual extern IAdvPlots Plots { [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(7), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint FrameColor { [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+		[DispId(8)]
+		public virtual extern bool Frame3D { [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(9)]
+		public virtual extern AdvFrameStyle FrameStyle { [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(10), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint PlotAreaColor { [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+		[DispId(11)]
+		public virtual extern bool GradientColorInPlotArea { [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(12), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint PlotAreaBeginColor { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+		[DispId(13), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint PlotAreaEndColor { [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+		[DispId(14)]
+		public virtual extern bool PlotAreaTransparent { [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(15)]
+		public virtual extern AdvGraphTrackMode TrackMode { [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(16)]
+		public virtual extern bool ImmediateRefresh { [DispId(16), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(16), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(26)]
+		public virtual extern IAdvPlot TemplatePlot { [DispId(26), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(28)]
+		public virtual extern int ChartLength { [DispId(28), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(28), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(29)]
+		public virtual extern AdvChartStyle ChartStyle { [DispId(29), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(29), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(32)]
+		public virtual extern double DefaultXFirst { [DispId(32), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(32), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(33)]
+		public virtual extern double DefaultXInc { [DispId(33), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(33), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(34)]
+		public virtual extern bool DefaultPlotPerRow { [DispId(34), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(34), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(35), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint CaptionColor { [DispId(35), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(35), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+		[DispId(36), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint CaptionBackColor { [DispId(36), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(36), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+		[DispId(37)]
+		public virtual extern bool CaptionTransparent { [DispId(37), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(37), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(39)]
+		public virtual extern IAdvAnnotations Annotations { [DispId(39), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(40)]
+		public virtual extern stdole.IFontDisp Font { [DispId(40), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(40), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(-514)]
+		public virtual extern bool Enabled { [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 	}
 	[global::System.Runtime.InteropServices.Guid("C01CDB52-5C42-4B2F-8E49-4486414499F1")]
 	public enum AdvGraphTrackMode
@@ -268,7 +323,9 @@ namespace AdvGraphLib
 		advPSEmptyCircle,
 		advPSSolidCircle,
 		advPSXPt,
-		advPSCross
+		advPSCross,
+		Dot,
+		Nothing = advPSNone
 	}
 	[global::System.Runtime.InteropServices.Guid("4121DFBA-E236-4096-939D-FCE5B444ADE8")]
 	public enum AdvTextStyle

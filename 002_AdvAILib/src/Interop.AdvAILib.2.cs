@@ -527,6 +527,30 @@ namespace AdvAILib
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         nint GetPtr();
+        [DispId(1)]
+        int DeviceNumber { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(2)]
+        string DeviceName { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(6)]
+        int ChannelScanStart { [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(7)]
+        int ChannelScanCount { [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(8)]
+        int ChannelMaxNumber { [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(9)]
+        short ChannelNow { [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(10)]
+        int ChannelSignalConnection { [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(11)]
+        int DataReturnType { [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(12)]
+        float DataSampleRate { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(13)]
+        int Resolution { [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(14)]
+        int LastErrorCode { [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(15)]
+        string LastErrorMessage { [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
     
     /// <summary>

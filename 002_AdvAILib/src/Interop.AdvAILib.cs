@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Collections;
 using System.Threading;
+using System.Reflection;
 
 namespace AdvAILib
 {
@@ -108,6 +109,37 @@ namespace AdvAILib
         public extern virtual void GetDeviceID(out int pVal);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(39), TypeLibFunc(64)]
         public extern virtual IntPtr GetPtr();
+        [DispId(1)]
+        public extern virtual int DeviceNumber { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(2)]
+        public extern virtual string DeviceName { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(6)]
+        public extern virtual int ChannelScanStart { [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(7)]
+        public extern virtual int ChannelScanCount { [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(8)]
+        public extern virtual int ChannelMaxNumber { [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(9)]
+        public extern virtual short ChannelNow { [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(10)]
+        public extern virtual int ChannelSignalConnection { [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(11)]
+        public extern virtual int DataReturnType { [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(12)]
+        public extern virtual float DataSampleRate { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(13)]
+        public extern virtual int Resolution { [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(14)]
+        public extern virtual int LastErrorCode { [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(15)]
+        public extern virtual string LastErrorMessage { [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern event _IAdvAIEvents_OnTerminateEventHandler OnTerminate;
+        public virtual extern event _IAdvAIEvents_OnSecondHalfBulkDataReadyEventHandler OnSecondHalfBulkDataReady;
+        public virtual extern event _IAdvAIEvents_OnFirstHalfBulkDataReadyEventHandler OnFirstHalfBulkDataReady;
+        public virtual extern event _IAdvAIEvents_OnOverrunEventHandler OnOverrun;
+        public virtual extern event _IAdvAIEvents_OnTimeOutEventHandler OnTimeOut;
+        public virtual extern event _IAdvAIEvents_OnPartialBulkDataReadyEventHandler OnPartialBulkDataReady;
+        public virtual extern event _IAdvAIEvents_OnDeviceRemovedEventHandler OnDeviceRemoved;
     }
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed class _IAdvAIEvents_SinkHelper : _IAdvAIEvents
@@ -771,7 +803,7 @@ namespace AdvAILib
 
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

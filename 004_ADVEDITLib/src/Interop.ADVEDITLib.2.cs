@@ -35,6 +35,18 @@ namespace ADVEDITLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-552)]
 		public virtual extern void AboutBox();
+		public virtual extern event _IAdvNumEditEvents_ValueChangedEventHandler ValueChanged;
+		public virtual extern event _IAdvNumEditEvents_ValueChangingEventHandler ValueChanging;
+		public virtual extern event _IAdvNumEditEvents_ErrorEventHandler Error;
+		public virtual extern event _IAdvNumEditEvents_IncDecButtonClickedEventHandler IncDecButtonClicked;
+		public virtual extern event _IAdvNumEditEvents_KeyPressEventHandler KeyPress;
+		public virtual extern event _IAdvNumEditEvents_KeyDownEventHandler KeyDown;
+		public virtual extern event _IAdvNumEditEvents_KeyUpEventHandler KeyUp;
+		public virtual extern event _IAdvNumEditEvents_MouseDownEventHandler MouseDown;
+		public virtual extern event _IAdvNumEditEvents_MouseUpEventHandler MouseUp;
+		public virtual extern event _IAdvNumEditEvents_ClickEventHandler Click;
+		public virtual extern event _IAdvNumEditEvents_DblClickEventHandler DblClick;
+		public virtual extern event _IAdvNumEditEvents_MouseMoveEventHandler MouseMove;
 
 		/// <summary>
 		/// Takes no arguments; repainting is left entirely to the component.
@@ -950,7 +962,7 @@ namespace ADVEDITLib
 		{
 			// GC.SuppressFinalize after the explicit call keeps the finalizer from running the
 			// same cleanup a second time.
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 
@@ -1005,5 +1017,16 @@ namespace ADVEDITLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-552)]
 		public virtual extern void AboutBox();
+		[DispId(1), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint LEDBackColor { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+		public virtual extern event _IAdvLEDEvents_ClickEventHandler Click;
+		public virtual extern event _IAdvLEDEvents_DblClickEventHandler DblClick;
+		public virtual extern event _IAdvLEDEvents_ErrorEventHandler Error;
+		public virtual extern event _IAdvLEDEvents_IncDecButtonClickedEventHandler IncDecButtonClicked;
+		public virtual extern event _IAdvLEDEvents_MouseDownEventHandler MouseDown;
+		public virtual extern event _IAdvLEDEvents_MouseMoveEventHandler MouseMove;
+		public virtual extern event _IAdvLEDEvents_MouseUpEventHandler MouseUp;
+		public virtual extern event _IAdvLEDEvents_ValueChangedEventHandler ValueChanged;
+		public virtual extern event _IAdvLEDEvents_ValueChangingEventHandler ValueChanging;
 	}
 }

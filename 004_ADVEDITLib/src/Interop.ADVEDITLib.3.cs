@@ -33,6 +33,11 @@ namespace ADVEDITLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-552)]
         void AboutBox();
+        /// <summary>
+        /// The lamp's colour as an OLE colour (0x00BBGGRR).
+        /// </summary>
+        [DispId(1), ComAliasName("stdole.OLE_COLOR")]
+        uint LEDBackColor { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
     }
 
     /// <summary>
