@@ -6,12 +6,6 @@ using AxADVBUTTONLib;
 namespace Advantech.ActiveDaq.DesignReference
 {
     /// <summary>
-    /// Delivers the captured samples as one array per channel, plus the channel count and the
-    /// sample count for each channel.
-    /// </summary>
-    public delegate void MessageHandle0(float[][] dataArray, int channelCount, int dataCountForEachChannel);
-    public delegate void MessageHandle1(float newTriggerLevel);
-    /// <summary>
     /// The capture steps in order: pre-trigger filling, trigger detection, buffer sorting,
     /// post-trigger filling, and handling the captured block.
     /// </summary>
@@ -20,6 +14,7 @@ namespace Advantech.ActiveDaq.DesignReference
     public enum EdgeType { Falling, Rising };
     public enum ModeType { Auto, Normal };
     public enum CheckStepType { CheckFirstPoint, CheckSecondPoint };
+    public enum CursorType { Voltage, Time, Off };
     /// <summary>
     /// Trigger level placed at a half step between two points to smooth the displayed waveform.
     /// </summary>

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.ComponentModel;
-using Advantech.Common;
 using Advantech.ActiveDaq;
 using System.Threading;
 
