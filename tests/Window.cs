@@ -88,6 +88,72 @@ namespace OsillographTests
             return (T)Form.Controls.Find(name, true).Single();
         }
 
+        public AxAdvGraphLib.AxAdvGraph Graph { get { return Find<AxAdvGraphLib.AxAdvGraph>("graph"); } }
+
+        /// <summary>The values a plot of the graph holds now (a new array each time it is plotted).</summary>
+        public double[] Y(int plot) { return (double[])PlotData(plot, "ys"); }
+        public double[] X(int plot) { return (double[])PlotData(plot, "xs"); }
+
+        private object PlotData(int plot, string field)
+        {
+            object item = Graph.Plots.Item(plot);
+            return item.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(item);
+        }
+
+        /// <summary>Waits for the next record drawn on the trace of the given plot.</summary>
+        public double[] NextRecord(int plot = 0, int milliseconds = 5000)
+        {
+            double[] before = Y(plot);
+            Assert.True(WaitFor(() => Y(plot) != before && Y(plot).Length > 0, milliseconds), "no new record");
+            return Y(plot);
+        }
+
+        public void Press(string button, bool value)
+        {
+            Find<AxADVBUTTONLib.AxAdvButton>(button).Value = value;
+        }
+
+        public bool Value(string button)
+        {
+            return Find<AxADVBUTTONLib.AxAdvButton>(button).Value;
+        }
+
+        /// <summary>Clicks a button, first bringing its tab to the front as a user would.</summary>
+        public void Click(string button)
+        {
+            Button target = Find<Button>(button);
+            for (Control c = target; c != null; c = c.Parent)
+                if (c is TabPage page)
+                    ((TabControl)page.Parent).SelectedTab = page;
+            target.PerformClick();
+        }
+
+        public void Choose(string list, int index)
+        {
+            Find<ComboBox>(list).SelectedIndex = index;
+        }
+
+        public string Text(string control)
+        {
+            return Find<Control>(control).Text;
+        }
+
+        /// <summary>
+        /// Moves a scroll bar by steps as a user does; a positive count moves it towards smaller
+        /// values (up, or left).
+        /// </summary>
+        public void Scroll(string bar, int steps)
+        {
+            ScrollBar scrollBar = Find<ScrollBar>(bar);
+            MethodInfo onScroll = typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance);
+            for (int i = 0; i < Math.Abs(steps); i++)
+            {
+                int old = scrollBar.Value, now = old - Math.Sign(steps);
+                scrollBar.Value = now;
+                onScroll.Invoke(scrollBar, new object[] { new ScrollEventArgs(steps > 0 ? ScrollEventType.SmallDecrement : ScrollEventType.SmallIncrement, old, now) });
+            }
+        }
+
         public static void Pump(int milliseconds)
         {
             DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
