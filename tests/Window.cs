@@ -139,19 +139,15 @@ namespace OsillographTests
         }
 
         /// <summary>
-        /// Moves a scroll bar by steps as a user does; a positive count moves it towards smaller
-        /// values (up, or left).
+        /// Moves a scroll bar by steps as a click on its arrows does; a positive count moves it
+        /// towards smaller values (up, or left).
         /// </summary>
         public void Scroll(string bar, int steps)
         {
             ScrollBar scrollBar = Find<ScrollBar>(bar);
-            MethodInfo onScroll = typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo arrow = typeof(ScrollBar).GetMethod(steps > 0 ? "SmallDecrement" : "SmallIncrement", BindingFlags.NonPublic | BindingFlags.Instance);
             for (int i = 0; i < Math.Abs(steps); i++)
-            {
-                int old = scrollBar.Value, now = old - Math.Sign(steps);
-                scrollBar.Value = now;
-                onScroll.Invoke(scrollBar, new object[] { new ScrollEventArgs(steps > 0 ? ScrollEventType.SmallDecrement : ScrollEventType.SmallIncrement, old, now) });
-            }
+                arrow.Invoke(scrollBar, null);
         }
 
         public static void Pump(int milliseconds)

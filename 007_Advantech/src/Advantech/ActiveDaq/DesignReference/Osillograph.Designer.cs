@@ -13,6 +13,28 @@ namespace Advantech.ActiveDaq.DesignReference
             this.components = new System.ComponentModel.Container();
             this.panel1 = new System.Windows.Forms.Panel();
             this.graph = new AxAdvGraphLib.AxAdvGraph();
+            this.label115 = new System.Windows.Forms.Label();
+            this.label116 = new System.Windows.Forms.Label();
+            this.label117 = new System.Windows.Forms.Label();
+            this.label118 = new System.Windows.Forms.Label();
+            this.label119 = new System.Windows.Forms.Label();
+            this.label120 = new System.Windows.Forms.Label();
+            this.label121 = new System.Windows.Forms.Label();
+            this.label122 = new System.Windows.Forms.Label();
+            this.label123 = new System.Windows.Forms.Label();
+            this.label124 = new System.Windows.Forms.Label();
+            this.label125 = new System.Windows.Forms.Label();
+            this.label126 = new System.Windows.Forms.Label();
+            this.label127 = new System.Windows.Forms.Label();
+            this.label128 = new System.Windows.Forms.Label();
+            this.label129 = new System.Windows.Forms.Label();
+            this.label113 = new System.Windows.Forms.Label();
+            this.label114 = new System.Windows.Forms.Label();
+            this.label131 = new System.Windows.Forms.Label();
+            this.label132 = new System.Windows.Forms.Label();
+            this.label58 = new System.Windows.Forms.Label();
+            this.label59 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
             this.txtChannel0Scale = new System.Windows.Forms.Label();
             this.txtChannel1Scale = new System.Windows.Forms.Label();
             this.txtChannel2Scale = new System.Windows.Forms.Label();
@@ -24,6 +46,18 @@ namespace Advantech.ActiveDaq.DesignReference
             this.txtTriggerSource = new System.Windows.Forms.Label();
             this.txtTriggerEdge = new System.Windows.Forms.Label();
             this.txtTriggerLevel = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.txtMeasure0 = new System.Windows.Forms.Label();
+            this.label36 = new System.Windows.Forms.Label();
+            this.txtMeasure1 = new System.Windows.Forms.Label();
+            this.label35 = new System.Windows.Forms.Label();
+            this.txtMeasure2 = new System.Windows.Forms.Label();
+            this.label34 = new System.Windows.Forms.Label();
+            this.txtMeasure3 = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
             this.txtErrorMessage = new System.Windows.Forms.Label();
             this.axAdvAI1 = new AxAdvAILib.AxAdvAI();
             this.tabGeneral = new System.Windows.Forms.TabControl();
@@ -44,10 +78,12 @@ namespace Advantech.ActiveDaq.DesignReference
             this.btnHorizontal = new System.Windows.Forms.Button();
             this.btnPrint = new System.Windows.Forms.Button();
             this.groupAcquireMenu = new System.Windows.Forms.GroupBox();
+            this.label48 = new System.Windows.Forms.Label();
             this.radioSample = new System.Windows.Forms.RadioButton();
             this.radioAverage = new System.Windows.Forms.RadioButton();
             this.label2 = new System.Windows.Forms.Label();
             this.listAverages = new System.Windows.Forms.ComboBox();
+            this.label49 = new System.Windows.Forms.Label();
             this.groupDisplayMenu = new System.Windows.Forms.GroupBox();
             this.label3 = new System.Windows.Forms.Label();
             this.listDisplayType = new System.Windows.Forms.ComboBox();
@@ -55,6 +91,7 @@ namespace Advantech.ActiveDaq.DesignReference
             this.listDisplayPersist = new System.Windows.Forms.ComboBox();
             this.label5 = new System.Windows.Forms.Label();
             this.listDisplayFormat = new System.Windows.Forms.ComboBox();
+            this.label61 = new System.Windows.Forms.Label();
             this.groupMeasureMenu = new System.Windows.Forms.GroupBox();
             this.label44 = new System.Windows.Forms.Label();
             this.label46 = new System.Windows.Forms.Label();
@@ -62,19 +99,15 @@ namespace Advantech.ActiveDaq.DesignReference
             this.label6 = new System.Windows.Forms.Label();
             this.listMeasureSource0 = new System.Windows.Forms.ComboBox();
             this.listMeasureType0 = new System.Windows.Forms.ComboBox();
-            this.txtMeasure0 = new System.Windows.Forms.Label();
             this.label42 = new System.Windows.Forms.Label();
             this.listMeasureSource1 = new System.Windows.Forms.ComboBox();
             this.listMeasureType1 = new System.Windows.Forms.ComboBox();
-            this.txtMeasure1 = new System.Windows.Forms.Label();
             this.label45 = new System.Windows.Forms.Label();
             this.listMeasureSource2 = new System.Windows.Forms.ComboBox();
             this.listMeasureType2 = new System.Windows.Forms.ComboBox();
-            this.txtMeasure2 = new System.Windows.Forms.Label();
             this.label47 = new System.Windows.Forms.Label();
             this.listMeasureSource3 = new System.Windows.Forms.ComboBox();
             this.listMeasureType3 = new System.Windows.Forms.ComboBox();
-            this.txtMeasure3 = new System.Windows.Forms.Label();
             this.label54 = new System.Windows.Forms.Label();
             this.groupCursorMenu = new System.Windows.Forms.GroupBox();
             this.label17 = new System.Windows.Forms.Label();
@@ -138,6 +171,9 @@ namespace Advantech.ActiveDaq.DesignReference
             this.radioWindowZone = new System.Windows.Forms.RadioButton();
             this.radioWindow = new System.Windows.Forms.RadioButton();
             this.label50 = new System.Windows.Forms.Label();
+            this.label51 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
             this.groupMathMenu = new System.Windows.Forms.GroupBox();
             this.label90 = new System.Windows.Forms.Label();
             this.listMathOperations = new System.Windows.Forms.ComboBox();
@@ -198,19 +234,19 @@ namespace Advantech.ActiveDaq.DesignReference
             this.label86 = new System.Windows.Forms.Label();
             this.groupVerticalPanel = new System.Windows.Forms.GroupBox();
             this.btnChannel0 = new AxADVBUTTONLib.AxAdvButton();
-            this.scrollChannel0Position = new System.Windows.Forms.VScrollBar();
-            this.scrollChannel0Scale = new System.Windows.Forms.VScrollBar();
+            this.scrollChannel0Position = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
+            this.scrollChannel0Scale = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
             this.btnChannel1 = new AxADVBUTTONLib.AxAdvButton();
-            this.scrollChannel1Position = new System.Windows.Forms.VScrollBar();
-            this.scrollChannel1Scale = new System.Windows.Forms.VScrollBar();
+            this.scrollChannel1Position = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
+            this.scrollChannel1Scale = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
             this.btnChannel2 = new AxADVBUTTONLib.AxAdvButton();
-            this.scrollChannel2Position = new System.Windows.Forms.VScrollBar();
-            this.scrollChannel2Scale = new System.Windows.Forms.VScrollBar();
+            this.scrollChannel2Position = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
+            this.scrollChannel2Scale = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
             this.btnChannel3 = new AxADVBUTTONLib.AxAdvButton();
-            this.scrollChannel3Position = new System.Windows.Forms.VScrollBar();
-            this.scrollChannel3Scale = new System.Windows.Forms.VScrollBar();
-            this.scrollCursor0 = new System.Windows.Forms.VScrollBar();
-            this.scrollCursor1 = new System.Windows.Forms.VScrollBar();
+            this.scrollChannel3Position = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
+            this.scrollChannel3Scale = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
+            this.scrollCursor0 = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
+            this.scrollCursor1 = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
             this.ledCursor0 = new AxADVEDITLib.AxAdvLED();
             this.ledCursor1 = new AxADVEDITLib.AxAdvLED();
             this.btnMath = new AxADVBUTTONLib.AxAdvButton();
@@ -226,14 +262,14 @@ namespace Advantech.ActiveDaq.DesignReference
             this.label98 = new System.Windows.Forms.Label();
             this.groupHorizontalPanel = new System.Windows.Forms.GroupBox();
             this.groupHorizPos = new System.Windows.Forms.GroupBox();
-            this.scrollHorizPos = new System.Windows.Forms.HScrollBar();
+            this.scrollHorizPos = new Advantech.ActiveDaq.DesignReference.HorizontalScrollBar();
             this.btnSetTo0 = new System.Windows.Forms.Button();
             this.label100 = new System.Windows.Forms.Label();
-            this.scrollSecPerDiv = new System.Windows.Forms.VScrollBar();
+            this.scrollSecPerDiv = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
             this.label102 = new System.Windows.Forms.Label();
             this.groupTriggerPanel = new System.Windows.Forms.GroupBox();
-            this.scrollTrigggerLevel = new System.Windows.Forms.VScrollBar();
-            this.scrollHoldoffTime = new System.Windows.Forms.VScrollBar();
+            this.scrollTrigggerLevel = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
+            this.scrollHoldoffTime = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
             this.ledAdvance = new AxADVEDITLib.AxAdvLED();
             this.label106 = new System.Windows.Forms.Label();
             this.label107 = new System.Windows.Forms.Label();
@@ -273,42 +309,6 @@ namespace Advantech.ActiveDaq.DesignReference
             this.btnAutoTime = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.label109 = new System.Windows.Forms.Label();
-            this.label37 = new System.Windows.Forms.Label();
-            this.label36 = new System.Windows.Forms.Label();
-            this.label35 = new System.Windows.Forms.Label();
-            this.label34 = new System.Windows.Forms.Label();
-            this.label29 = new System.Windows.Forms.Label();
-            this.label15 = new System.Windows.Forms.Label();
-            this.label13 = new System.Windows.Forms.Label();
-            this.label11 = new System.Windows.Forms.Label();
-            this.label49 = new System.Windows.Forms.Label();
-            this.label48 = new System.Windows.Forms.Label();
-            this.label52 = new System.Windows.Forms.Label();
-            this.label51 = new System.Windows.Forms.Label();
-            this.label53 = new System.Windows.Forms.Label();
-            this.label61 = new System.Windows.Forms.Label();
-            this.label60 = new System.Windows.Forms.Label();
-            this.label59 = new System.Windows.Forms.Label();
-            this.label58 = new System.Windows.Forms.Label();
-            this.label115 = new System.Windows.Forms.Label();
-            this.label116 = new System.Windows.Forms.Label();
-            this.label117 = new System.Windows.Forms.Label();
-            this.label118 = new System.Windows.Forms.Label();
-            this.label119 = new System.Windows.Forms.Label();
-            this.label120 = new System.Windows.Forms.Label();
-            this.label123 = new System.Windows.Forms.Label();
-            this.label122 = new System.Windows.Forms.Label();
-            this.label121 = new System.Windows.Forms.Label();
-            this.label126 = new System.Windows.Forms.Label();
-            this.label124 = new System.Windows.Forms.Label();
-            this.label125 = new System.Windows.Forms.Label();
-            this.label127 = new System.Windows.Forms.Label();
-            this.label128 = new System.Windows.Forms.Label();
-            this.label129 = new System.Windows.Forms.Label();
-            this.label114 = new System.Windows.Forms.Label();
-            this.label113 = new System.Windows.Forms.Label();
-            this.label131 = new System.Windows.Forms.Label();
-            this.label132 = new System.Windows.Forms.Label();
             this.timerForStartingFai = new System.Windows.Forms.Timer(this.components);
             this.panel1.SuspendLayout();
             this.panelTriggerInformation.SuspendLayout();
@@ -366,6 +366,28 @@ namespace Advantech.ActiveDaq.DesignReference
             // panel1
             // 
             this.panel1.Controls.Add(this.graph);
+            this.panel1.Controls.Add(this.label115);
+            this.panel1.Controls.Add(this.label116);
+            this.panel1.Controls.Add(this.label117);
+            this.panel1.Controls.Add(this.label118);
+            this.panel1.Controls.Add(this.label119);
+            this.panel1.Controls.Add(this.label120);
+            this.panel1.Controls.Add(this.label121);
+            this.panel1.Controls.Add(this.label122);
+            this.panel1.Controls.Add(this.label123);
+            this.panel1.Controls.Add(this.label124);
+            this.panel1.Controls.Add(this.label125);
+            this.panel1.Controls.Add(this.label126);
+            this.panel1.Controls.Add(this.label127);
+            this.panel1.Controls.Add(this.label128);
+            this.panel1.Controls.Add(this.label129);
+            this.panel1.Controls.Add(this.label113);
+            this.panel1.Controls.Add(this.label114);
+            this.panel1.Controls.Add(this.label131);
+            this.panel1.Controls.Add(this.label132);
+            this.panel1.Controls.Add(this.label58);
+            this.panel1.Controls.Add(this.label59);
+            this.panel1.Controls.Add(this.label60);
             this.panel1.Controls.Add(this.txtChannel0Scale);
             this.panel1.Controls.Add(this.txtChannel1Scale);
             this.panel1.Controls.Add(this.txtChannel2Scale);
@@ -373,15 +395,19 @@ namespace Advantech.ActiveDaq.DesignReference
             this.panel1.Controls.Add(this.txtMainScale);
             this.panel1.Controls.Add(this.txtMainPosition);
             this.panel1.Controls.Add(this.panelTriggerInformation);
-            this.panel1.Controls.Add(this.txtErrorMessage);
             this.panel1.Controls.Add(this.label37);
+            this.panel1.Controls.Add(this.txtMeasure0);
             this.panel1.Controls.Add(this.label36);
+            this.panel1.Controls.Add(this.txtMeasure1);
             this.panel1.Controls.Add(this.label35);
+            this.panel1.Controls.Add(this.txtMeasure2);
             this.panel1.Controls.Add(this.label34);
+            this.panel1.Controls.Add(this.txtMeasure3);
             this.panel1.Controls.Add(this.label29);
             this.panel1.Controls.Add(this.label15);
             this.panel1.Controls.Add(this.label13);
             this.panel1.Controls.Add(this.label11);
+            this.panel1.Controls.Add(this.txtErrorMessage);
             this.panel1.Location = new System.Drawing.Point(8, 8);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(624, 590);
@@ -390,62 +416,282 @@ namespace Advantech.ActiveDaq.DesignReference
             // 
             // graph
             // 
-            this.graph.Location = new System.Drawing.Point(2, 2);
+            this.graph.Location = new System.Drawing.Point(24, 2);
             this.graph.Name = "graph";
-            this.graph.Size = new System.Drawing.Size(620, 480);
+            this.graph.Size = new System.Drawing.Size(598, 480);
             this.graph.TabIndex = 0;
+            // 
+            // label115
+            // 
+            this.label115.Location = new System.Drawing.Point(2, -1);
+            this.label115.Name = "label115";
+            this.label115.Size = new System.Drawing.Size(20, 14);
+            this.label115.TabIndex = 1;
+            this.label115.Text = "5";
+            this.label115.ForeColor = System.Drawing.Color.Gray;
+            this.label115.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label116
+            // 
+            this.label116.Location = new System.Drawing.Point(2, 46);
+            this.label116.Name = "label116";
+            this.label116.Size = new System.Drawing.Size(20, 14);
+            this.label116.TabIndex = 2;
+            this.label116.Text = "4";
+            this.label116.ForeColor = System.Drawing.Color.Gray;
+            this.label116.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label117
+            // 
+            this.label117.Location = new System.Drawing.Point(2, 93);
+            this.label117.Name = "label117";
+            this.label117.Size = new System.Drawing.Size(20, 14);
+            this.label117.TabIndex = 3;
+            this.label117.Text = "3";
+            this.label117.ForeColor = System.Drawing.Color.Gray;
+            this.label117.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label118
+            // 
+            this.label118.Location = new System.Drawing.Point(2, 140);
+            this.label118.Name = "label118";
+            this.label118.Size = new System.Drawing.Size(20, 14);
+            this.label118.TabIndex = 4;
+            this.label118.Text = "2";
+            this.label118.ForeColor = System.Drawing.Color.Gray;
+            this.label118.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label119
+            // 
+            this.label119.Location = new System.Drawing.Point(2, 187);
+            this.label119.Name = "label119";
+            this.label119.Size = new System.Drawing.Size(20, 14);
+            this.label119.TabIndex = 5;
+            this.label119.Text = "1";
+            this.label119.ForeColor = System.Drawing.Color.Gray;
+            this.label119.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label120
+            // 
+            this.label120.Location = new System.Drawing.Point(2, 235);
+            this.label120.Name = "label120";
+            this.label120.Size = new System.Drawing.Size(20, 14);
+            this.label120.TabIndex = 6;
+            this.label120.Text = "0";
+            this.label120.ForeColor = System.Drawing.Color.Gray;
+            this.label120.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label121
+            // 
+            this.label121.Location = new System.Drawing.Point(2, 282);
+            this.label121.Name = "label121";
+            this.label121.Size = new System.Drawing.Size(20, 14);
+            this.label121.TabIndex = 7;
+            this.label121.Text = "-1";
+            this.label121.ForeColor = System.Drawing.Color.Gray;
+            this.label121.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label122
+            // 
+            this.label122.Location = new System.Drawing.Point(2, 329);
+            this.label122.Name = "label122";
+            this.label122.Size = new System.Drawing.Size(20, 14);
+            this.label122.TabIndex = 8;
+            this.label122.Text = "-2";
+            this.label122.ForeColor = System.Drawing.Color.Gray;
+            this.label122.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label123
+            // 
+            this.label123.Location = new System.Drawing.Point(2, 376);
+            this.label123.Name = "label123";
+            this.label123.Size = new System.Drawing.Size(20, 14);
+            this.label123.TabIndex = 9;
+            this.label123.Text = "-3";
+            this.label123.ForeColor = System.Drawing.Color.Gray;
+            this.label123.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label124
+            // 
+            this.label124.Location = new System.Drawing.Point(2, 423);
+            this.label124.Name = "label124";
+            this.label124.Size = new System.Drawing.Size(20, 14);
+            this.label124.TabIndex = 10;
+            this.label124.Text = "-4";
+            this.label124.ForeColor = System.Drawing.Color.Gray;
+            this.label124.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label125
+            // 
+            this.label125.Location = new System.Drawing.Point(2, 470);
+            this.label125.Name = "label125";
+            this.label125.Size = new System.Drawing.Size(20, 14);
+            this.label125.TabIndex = 11;
+            this.label125.Text = "-5";
+            this.label125.ForeColor = System.Drawing.Color.Gray;
+            this.label125.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label126
+            // 
+            this.label126.Location = new System.Drawing.Point(18, 482);
+            this.label126.Name = "label126";
+            this.label126.Size = new System.Drawing.Size(20, 14);
+            this.label126.TabIndex = 12;
+            this.label126.Text = "0";
+            this.label126.ForeColor = System.Drawing.Color.Gray;
+            this.label126.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label127
+            // 
+            this.label127.Location = new System.Drawing.Point(77, 482);
+            this.label127.Name = "label127";
+            this.label127.Size = new System.Drawing.Size(20, 14);
+            this.label127.TabIndex = 13;
+            this.label127.Text = "1";
+            this.label127.ForeColor = System.Drawing.Color.Gray;
+            this.label127.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label128
+            // 
+            this.label128.Location = new System.Drawing.Point(136, 482);
+            this.label128.Name = "label128";
+            this.label128.Size = new System.Drawing.Size(20, 14);
+            this.label128.TabIndex = 14;
+            this.label128.Text = "2";
+            this.label128.ForeColor = System.Drawing.Color.Gray;
+            this.label128.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label129
+            // 
+            this.label129.Location = new System.Drawing.Point(195, 482);
+            this.label129.Name = "label129";
+            this.label129.Size = new System.Drawing.Size(20, 14);
+            this.label129.TabIndex = 15;
+            this.label129.Text = "3";
+            this.label129.ForeColor = System.Drawing.Color.Gray;
+            this.label129.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label113
+            // 
+            this.label113.Location = new System.Drawing.Point(254, 482);
+            this.label113.Name = "label113";
+            this.label113.Size = new System.Drawing.Size(20, 14);
+            this.label113.TabIndex = 16;
+            this.label113.Text = "4";
+            this.label113.ForeColor = System.Drawing.Color.Gray;
+            this.label113.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label114
+            // 
+            this.label114.Location = new System.Drawing.Point(312, 482);
+            this.label114.Name = "label114";
+            this.label114.Size = new System.Drawing.Size(20, 14);
+            this.label114.TabIndex = 17;
+            this.label114.Text = "5";
+            this.label114.ForeColor = System.Drawing.Color.Gray;
+            this.label114.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label131
+            // 
+            this.label131.Location = new System.Drawing.Point(371, 482);
+            this.label131.Name = "label131";
+            this.label131.Size = new System.Drawing.Size(20, 14);
+            this.label131.TabIndex = 18;
+            this.label131.Text = "6";
+            this.label131.ForeColor = System.Drawing.Color.Gray;
+            this.label131.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label132
+            // 
+            this.label132.Location = new System.Drawing.Point(430, 482);
+            this.label132.Name = "label132";
+            this.label132.Size = new System.Drawing.Size(20, 14);
+            this.label132.TabIndex = 19;
+            this.label132.Text = "7";
+            this.label132.ForeColor = System.Drawing.Color.Gray;
+            this.label132.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label58
+            // 
+            this.label58.Location = new System.Drawing.Point(489, 482);
+            this.label58.Name = "label58";
+            this.label58.Size = new System.Drawing.Size(20, 14);
+            this.label58.TabIndex = 20;
+            this.label58.Text = "8";
+            this.label58.ForeColor = System.Drawing.Color.Gray;
+            this.label58.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label59
+            // 
+            this.label59.Location = new System.Drawing.Point(548, 482);
+            this.label59.Name = "label59";
+            this.label59.Size = new System.Drawing.Size(20, 14);
+            this.label59.TabIndex = 21;
+            this.label59.Text = "9";
+            this.label59.ForeColor = System.Drawing.Color.Gray;
+            this.label59.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label60
+            // 
+            this.label60.Location = new System.Drawing.Point(607, 482);
+            this.label60.Name = "label60";
+            this.label60.Size = new System.Drawing.Size(20, 14);
+            this.label60.TabIndex = 22;
+            this.label60.Text = "10";
+            this.label60.ForeColor = System.Drawing.Color.Gray;
+            this.label60.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtChannel0Scale
             // 
-            this.txtChannel0Scale.Location = new System.Drawing.Point(6, 488);
+            this.txtChannel0Scale.Location = new System.Drawing.Point(6, 500);
             this.txtChannel0Scale.Name = "txtChannel0Scale";
             this.txtChannel0Scale.Size = new System.Drawing.Size(100, 16);
-            this.txtChannel0Scale.TabIndex = 1;
+            this.txtChannel0Scale.TabIndex = 23;
             this.txtChannel0Scale.Text = "CH0";
             this.txtChannel0Scale.ForeColor = System.Drawing.Color.Yellow;
             // 
             // txtChannel1Scale
             // 
-            this.txtChannel1Scale.Location = new System.Drawing.Point(110, 488);
+            this.txtChannel1Scale.Location = new System.Drawing.Point(110, 500);
             this.txtChannel1Scale.Name = "txtChannel1Scale";
             this.txtChannel1Scale.Size = new System.Drawing.Size(100, 16);
-            this.txtChannel1Scale.TabIndex = 2;
+            this.txtChannel1Scale.TabIndex = 24;
             this.txtChannel1Scale.Text = "CH1";
             this.txtChannel1Scale.ForeColor = System.Drawing.Color.Cyan;
             // 
             // txtChannel2Scale
             // 
-            this.txtChannel2Scale.Location = new System.Drawing.Point(214, 488);
+            this.txtChannel2Scale.Location = new System.Drawing.Point(214, 500);
             this.txtChannel2Scale.Name = "txtChannel2Scale";
             this.txtChannel2Scale.Size = new System.Drawing.Size(100, 16);
-            this.txtChannel2Scale.TabIndex = 3;
+            this.txtChannel2Scale.TabIndex = 25;
             this.txtChannel2Scale.Text = "CH2";
             this.txtChannel2Scale.ForeColor = System.Drawing.Color.Magenta;
             // 
             // txtChannel3Scale
             // 
-            this.txtChannel3Scale.Location = new System.Drawing.Point(318, 488);
+            this.txtChannel3Scale.Location = new System.Drawing.Point(318, 500);
             this.txtChannel3Scale.Name = "txtChannel3Scale";
             this.txtChannel3Scale.Size = new System.Drawing.Size(100, 16);
-            this.txtChannel3Scale.TabIndex = 4;
+            this.txtChannel3Scale.TabIndex = 26;
             this.txtChannel3Scale.Text = "CH3";
             this.txtChannel3Scale.ForeColor = System.Drawing.Color.Lime;
             // 
             // txtMainScale
             // 
-            this.txtMainScale.Location = new System.Drawing.Point(424, 488);
+            this.txtMainScale.Location = new System.Drawing.Point(424, 500);
             this.txtMainScale.Name = "txtMainScale";
             this.txtMainScale.Size = new System.Drawing.Size(90, 16);
-            this.txtMainScale.TabIndex = 5;
+            this.txtMainScale.TabIndex = 27;
             this.txtMainScale.Text = "M";
             this.txtMainScale.ForeColor = System.Drawing.Color.White;
             // 
             // txtMainPosition
             // 
-            this.txtMainPosition.Location = new System.Drawing.Point(516, 488);
+            this.txtMainPosition.Location = new System.Drawing.Point(516, 500);
             this.txtMainPosition.Name = "txtMainPosition";
             this.txtMainPosition.Size = new System.Drawing.Size(104, 16);
-            this.txtMainPosition.TabIndex = 6;
+            this.txtMainPosition.TabIndex = 28;
             this.txtMainPosition.Text = "M Pos:";
             this.txtMainPosition.ForeColor = System.Drawing.Color.White;
             // 
@@ -455,10 +701,10 @@ namespace Advantech.ActiveDaq.DesignReference
             this.panelTriggerInformation.Controls.Add(this.txtTriggerSource);
             this.panelTriggerInformation.Controls.Add(this.txtTriggerEdge);
             this.panelTriggerInformation.Controls.Add(this.txtTriggerLevel);
-            this.panelTriggerInformation.Location = new System.Drawing.Point(6, 510);
+            this.panelTriggerInformation.Location = new System.Drawing.Point(6, 520);
             this.panelTriggerInformation.Name = "panelTriggerInformation";
             this.panelTriggerInformation.Size = new System.Drawing.Size(300, 18);
-            this.panelTriggerInformation.TabIndex = 7;
+            this.panelTriggerInformation.TabIndex = 29;
             this.panelTriggerInformation.ForeColor = System.Drawing.Color.Yellow;
             // 
             // label_TriggerState
@@ -493,12 +739,120 @@ namespace Advantech.ActiveDaq.DesignReference
             this.txtTriggerLevel.TabIndex = 3;
             this.txtTriggerLevel.Text = "0";
             // 
+            // label37
+            // 
+            this.label37.Location = new System.Drawing.Point(6, 542);
+            this.label37.Name = "label37";
+            this.label37.Size = new System.Drawing.Size(28, 16);
+            this.label37.TabIndex = 30;
+            this.label37.Text = "M1:";
+            this.label37.ForeColor = System.Drawing.Color.White;
+            // 
+            // txtMeasure0
+            // 
+            this.txtMeasure0.Location = new System.Drawing.Point(34, 542);
+            this.txtMeasure0.Name = "txtMeasure0";
+            this.txtMeasure0.Size = new System.Drawing.Size(124, 16);
+            this.txtMeasure0.TabIndex = 31;
+            this.txtMeasure0.Text = "";
+            this.txtMeasure0.ForeColor = System.Drawing.Color.Yellow;
+            // 
+            // label36
+            // 
+            this.label36.Location = new System.Drawing.Point(160, 542);
+            this.label36.Name = "label36";
+            this.label36.Size = new System.Drawing.Size(28, 16);
+            this.label36.TabIndex = 32;
+            this.label36.Text = "M2:";
+            this.label36.ForeColor = System.Drawing.Color.White;
+            // 
+            // txtMeasure1
+            // 
+            this.txtMeasure1.Location = new System.Drawing.Point(188, 542);
+            this.txtMeasure1.Name = "txtMeasure1";
+            this.txtMeasure1.Size = new System.Drawing.Size(124, 16);
+            this.txtMeasure1.TabIndex = 33;
+            this.txtMeasure1.Text = "";
+            this.txtMeasure1.ForeColor = System.Drawing.Color.Yellow;
+            // 
+            // label35
+            // 
+            this.label35.Location = new System.Drawing.Point(314, 542);
+            this.label35.Name = "label35";
+            this.label35.Size = new System.Drawing.Size(28, 16);
+            this.label35.TabIndex = 34;
+            this.label35.Text = "M3:";
+            this.label35.ForeColor = System.Drawing.Color.White;
+            // 
+            // txtMeasure2
+            // 
+            this.txtMeasure2.Location = new System.Drawing.Point(342, 542);
+            this.txtMeasure2.Name = "txtMeasure2";
+            this.txtMeasure2.Size = new System.Drawing.Size(124, 16);
+            this.txtMeasure2.TabIndex = 35;
+            this.txtMeasure2.Text = "";
+            this.txtMeasure2.ForeColor = System.Drawing.Color.Yellow;
+            // 
+            // label34
+            // 
+            this.label34.Location = new System.Drawing.Point(468, 542);
+            this.label34.Name = "label34";
+            this.label34.Size = new System.Drawing.Size(28, 16);
+            this.label34.TabIndex = 36;
+            this.label34.Text = "M4:";
+            this.label34.ForeColor = System.Drawing.Color.White;
+            // 
+            // txtMeasure3
+            // 
+            this.txtMeasure3.Location = new System.Drawing.Point(496, 542);
+            this.txtMeasure3.Name = "txtMeasure3";
+            this.txtMeasure3.Size = new System.Drawing.Size(124, 16);
+            this.txtMeasure3.TabIndex = 37;
+            this.txtMeasure3.Text = "";
+            this.txtMeasure3.ForeColor = System.Drawing.Color.Yellow;
+            // 
+            // label29
+            // 
+            this.label29.Location = new System.Drawing.Point(6, 564);
+            this.label29.Name = "label29";
+            this.label29.Size = new System.Drawing.Size(140, 16);
+            this.label29.TabIndex = 38;
+            this.label29.Text = "■ top: trigger position";
+            this.label29.ForeColor = System.Drawing.Color.FromArgb(255, 128, 0);
+            // 
+            // label15
+            // 
+            this.label15.Location = new System.Drawing.Point(150, 564);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(130, 16);
+            this.label15.TabIndex = 39;
+            this.label15.Text = "■ left: zero levels";
+            this.label15.ForeColor = System.Drawing.Color.White;
+            // 
+            // label13
+            // 
+            this.label13.Location = new System.Drawing.Point(284, 564);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(140, 16);
+            this.label13.TabIndex = 40;
+            this.label13.Text = "● right: trigger level";
+            this.label13.ForeColor = System.Drawing.Color.Yellow;
+            // 
+            // label11
+            // 
+            this.label11.Location = new System.Drawing.Point(428, 564);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(120, 16);
+            this.label11.TabIndex = 41;
+            this.label11.Text = "+ screen centre";
+            this.label11.ForeColor = System.Drawing.Color.Silver;
+            // 
             // txtErrorMessage
             // 
-            this.txtErrorMessage.Location = new System.Drawing.Point(6, 534);
+            this.txtErrorMessage.Location = new System.Drawing.Point(312, 520);
             this.txtErrorMessage.Name = "txtErrorMessage";
-            this.txtErrorMessage.Size = new System.Drawing.Size(612, 16);
-            this.txtErrorMessage.TabIndex = 8;
+            this.txtErrorMessage.Size = new System.Drawing.Size(306, 16);
+            this.txtErrorMessage.TabIndex = 42;
             this.txtErrorMessage.Text = "";
             this.txtErrorMessage.ForeColor = System.Drawing.Color.Red;
             // 
@@ -529,34 +883,6 @@ namespace Advantech.ActiveDaq.DesignReference
             this.tabPageGeneral.Controls.Add(this.groupVerticalPanel);
             this.tabPageGeneral.Controls.Add(this.groupHorizontalPanel);
             this.tabPageGeneral.Controls.Add(this.groupTriggerPanel);
-            this.tabPageGeneral.Controls.Add(this.label49);
-            this.tabPageGeneral.Controls.Add(this.label48);
-            this.tabPageGeneral.Controls.Add(this.label52);
-            this.tabPageGeneral.Controls.Add(this.label51);
-            this.tabPageGeneral.Controls.Add(this.label53);
-            this.tabPageGeneral.Controls.Add(this.label61);
-            this.tabPageGeneral.Controls.Add(this.label60);
-            this.tabPageGeneral.Controls.Add(this.label59);
-            this.tabPageGeneral.Controls.Add(this.label58);
-            this.tabPageGeneral.Controls.Add(this.label115);
-            this.tabPageGeneral.Controls.Add(this.label116);
-            this.tabPageGeneral.Controls.Add(this.label117);
-            this.tabPageGeneral.Controls.Add(this.label118);
-            this.tabPageGeneral.Controls.Add(this.label119);
-            this.tabPageGeneral.Controls.Add(this.label120);
-            this.tabPageGeneral.Controls.Add(this.label123);
-            this.tabPageGeneral.Controls.Add(this.label122);
-            this.tabPageGeneral.Controls.Add(this.label121);
-            this.tabPageGeneral.Controls.Add(this.label126);
-            this.tabPageGeneral.Controls.Add(this.label124);
-            this.tabPageGeneral.Controls.Add(this.label125);
-            this.tabPageGeneral.Controls.Add(this.label127);
-            this.tabPageGeneral.Controls.Add(this.label128);
-            this.tabPageGeneral.Controls.Add(this.label129);
-            this.tabPageGeneral.Controls.Add(this.label114);
-            this.tabPageGeneral.Controls.Add(this.label113);
-            this.tabPageGeneral.Controls.Add(this.label131);
-            this.tabPageGeneral.Controls.Add(this.label132);
             this.tabPageGeneral.Name = "tabPageGeneral";
             this.tabPageGeneral.Size = new System.Drawing.Size(348, 654);
             this.tabPageGeneral.TabIndex = 0;
@@ -719,10 +1045,12 @@ namespace Advantech.ActiveDaq.DesignReference
             // 
             // groupAcquireMenu
             // 
+            this.groupAcquireMenu.Controls.Add(this.label48);
             this.groupAcquireMenu.Controls.Add(this.radioSample);
             this.groupAcquireMenu.Controls.Add(this.radioAverage);
             this.groupAcquireMenu.Controls.Add(this.label2);
             this.groupAcquireMenu.Controls.Add(this.listAverages);
+            this.groupAcquireMenu.Controls.Add(this.label49);
             this.groupAcquireMenu.Location = new System.Drawing.Point(6, 70);
             this.groupAcquireMenu.Name = "groupAcquireMenu";
             this.groupAcquireMenu.Size = new System.Drawing.Size(324, 174);
@@ -730,28 +1058,36 @@ namespace Advantech.ActiveDaq.DesignReference
             this.groupAcquireMenu.Text = "Acquire";
             this.groupAcquireMenu.Visible = false;
             // 
+            // label48
+            // 
+            this.label48.Location = new System.Drawing.Point(10, 22);
+            this.label48.Name = "label48";
+            this.label48.Size = new System.Drawing.Size(120, 16);
+            this.label48.TabIndex = 0;
+            this.label48.Text = "Mode:";
+            // 
             // radioSample
             // 
-            this.radioSample.Location = new System.Drawing.Point(10, 22);
+            this.radioSample.Location = new System.Drawing.Point(10, 42);
             this.radioSample.Name = "radioSample";
             this.radioSample.Size = new System.Drawing.Size(120, 20);
-            this.radioSample.TabIndex = 0;
+            this.radioSample.TabIndex = 1;
             this.radioSample.Text = "Sample";
             // 
             // radioAverage
             // 
-            this.radioAverage.Location = new System.Drawing.Point(10, 46);
+            this.radioAverage.Location = new System.Drawing.Point(10, 66);
             this.radioAverage.Name = "radioAverage";
             this.radioAverage.Size = new System.Drawing.Size(120, 20);
-            this.radioAverage.TabIndex = 1;
+            this.radioAverage.TabIndex = 2;
             this.radioAverage.Text = "Average";
             // 
             // label2
             // 
-            this.label2.Location = new System.Drawing.Point(140, 48);
+            this.label2.Location = new System.Drawing.Point(140, 68);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(70, 16);
-            this.label2.TabIndex = 2;
+            this.label2.TabIndex = 3;
             this.label2.Text = "Averages:";
             // 
             // listAverages
@@ -762,10 +1098,18 @@ namespace Advantech.ActiveDaq.DesignReference
             "4",
             "16",
             "64"});
-            this.listAverages.Location = new System.Drawing.Point(212, 45);
+            this.listAverages.Location = new System.Drawing.Point(212, 65);
             this.listAverages.Name = "listAverages";
-            this.listAverages.Size = new System.Drawing.Size(80, 21);
-            this.listAverages.TabIndex = 3;
+            this.listAverages.Size = new System.Drawing.Size(60, 21);
+            this.listAverages.TabIndex = 4;
+            // 
+            // label49
+            // 
+            this.label49.Location = new System.Drawing.Point(276, 68);
+            this.label49.Name = "label49";
+            this.label49.Size = new System.Drawing.Size(44, 16);
+            this.label49.TabIndex = 5;
+            this.label49.Text = "records";
             // 
             // groupDisplayMenu
             // 
@@ -775,6 +1119,7 @@ namespace Advantech.ActiveDaq.DesignReference
             this.groupDisplayMenu.Controls.Add(this.listDisplayPersist);
             this.groupDisplayMenu.Controls.Add(this.label5);
             this.groupDisplayMenu.Controls.Add(this.listDisplayFormat);
+            this.groupDisplayMenu.Controls.Add(this.label61);
             this.groupDisplayMenu.Location = new System.Drawing.Point(6, 70);
             this.groupDisplayMenu.Name = "groupDisplayMenu";
             this.groupDisplayMenu.Size = new System.Drawing.Size(324, 174);
@@ -845,6 +1190,14 @@ namespace Advantech.ActiveDaq.DesignReference
             this.listDisplayFormat.Size = new System.Drawing.Size(120, 21);
             this.listDisplayFormat.TabIndex = 5;
             // 
+            // label61
+            // 
+            this.label61.Location = new System.Drawing.Point(10, 116);
+            this.label61.Name = "label61";
+            this.label61.Size = new System.Drawing.Size(300, 16);
+            this.label61.TabIndex = 6;
+            this.label61.Text = "Vectors: lines between samples; Dots: the samples";
+            // 
             // groupMeasureMenu
             // 
             this.groupMeasureMenu.Controls.Add(this.label44);
@@ -853,19 +1206,15 @@ namespace Advantech.ActiveDaq.DesignReference
             this.groupMeasureMenu.Controls.Add(this.label6);
             this.groupMeasureMenu.Controls.Add(this.listMeasureSource0);
             this.groupMeasureMenu.Controls.Add(this.listMeasureType0);
-            this.groupMeasureMenu.Controls.Add(this.txtMeasure0);
             this.groupMeasureMenu.Controls.Add(this.label42);
             this.groupMeasureMenu.Controls.Add(this.listMeasureSource1);
             this.groupMeasureMenu.Controls.Add(this.listMeasureType1);
-            this.groupMeasureMenu.Controls.Add(this.txtMeasure1);
             this.groupMeasureMenu.Controls.Add(this.label45);
             this.groupMeasureMenu.Controls.Add(this.listMeasureSource2);
             this.groupMeasureMenu.Controls.Add(this.listMeasureType2);
-            this.groupMeasureMenu.Controls.Add(this.txtMeasure2);
             this.groupMeasureMenu.Controls.Add(this.label47);
             this.groupMeasureMenu.Controls.Add(this.listMeasureSource3);
             this.groupMeasureMenu.Controls.Add(this.listMeasureType3);
-            this.groupMeasureMenu.Controls.Add(this.txtMeasure3);
             this.groupMeasureMenu.Controls.Add(this.label54);
             this.groupMeasureMenu.Location = new System.Drawing.Point(6, 70);
             this.groupMeasureMenu.Name = "groupMeasureMenu";
@@ -894,9 +1243,9 @@ namespace Advantech.ActiveDaq.DesignReference
             // 
             this.label28.Location = new System.Drawing.Point(220, 16);
             this.label28.Name = "label28";
-            this.label28.Size = new System.Drawing.Size(90, 16);
+            this.label28.Size = new System.Drawing.Size(100, 16);
             this.label28.TabIndex = 2;
-            this.label28.Text = "Value";
+            this.label28.Text = "shown on screen";
             // 
             // label6
             // 
@@ -939,20 +1288,12 @@ namespace Advantech.ActiveDaq.DesignReference
             this.listMeasureType0.TabIndex = 5;
             this.listMeasureType0.SelectedIndexChanged += new System.EventHandler(this.listMeasureType0_SelectedIndexChanged);
             // 
-            // txtMeasure0
-            // 
-            this.txtMeasure0.Location = new System.Drawing.Point(220, 37);
-            this.txtMeasure0.Name = "txtMeasure0";
-            this.txtMeasure0.Size = new System.Drawing.Size(100, 16);
-            this.txtMeasure0.TabIndex = 6;
-            this.txtMeasure0.Text = "";
-            // 
             // label42
             // 
             this.label42.Location = new System.Drawing.Point(6, 71);
             this.label42.Name = "label42";
             this.label42.Size = new System.Drawing.Size(42, 16);
-            this.label42.TabIndex = 7;
+            this.label42.TabIndex = 6;
             this.label42.Text = "M2:";
             // 
             // listMeasureSource1
@@ -967,7 +1308,7 @@ namespace Advantech.ActiveDaq.DesignReference
             this.listMeasureSource1.Location = new System.Drawing.Point(50, 68);
             this.listMeasureSource1.Name = "listMeasureSource1";
             this.listMeasureSource1.Size = new System.Drawing.Size(70, 21);
-            this.listMeasureSource1.TabIndex = 8;
+            this.listMeasureSource1.TabIndex = 7;
             this.listMeasureSource1.SelectedIndexChanged += new System.EventHandler(this.listMeasureSource1_SelectedIndexChanged);
             // 
             // listMeasureType1
@@ -985,23 +1326,15 @@ namespace Advantech.ActiveDaq.DesignReference
             this.listMeasureType1.Location = new System.Drawing.Point(124, 68);
             this.listMeasureType1.Name = "listMeasureType1";
             this.listMeasureType1.Size = new System.Drawing.Size(90, 21);
-            this.listMeasureType1.TabIndex = 9;
+            this.listMeasureType1.TabIndex = 8;
             this.listMeasureType1.SelectedIndexChanged += new System.EventHandler(this.listMeasureType1_SelectedIndexChanged);
-            // 
-            // txtMeasure1
-            // 
-            this.txtMeasure1.Location = new System.Drawing.Point(220, 71);
-            this.txtMeasure1.Name = "txtMeasure1";
-            this.txtMeasure1.Size = new System.Drawing.Size(100, 16);
-            this.txtMeasure1.TabIndex = 10;
-            this.txtMeasure1.Text = "";
             // 
             // label45
             // 
             this.label45.Location = new System.Drawing.Point(6, 105);
             this.label45.Name = "label45";
             this.label45.Size = new System.Drawing.Size(42, 16);
-            this.label45.TabIndex = 11;
+            this.label45.TabIndex = 9;
             this.label45.Text = "M3:";
             // 
             // listMeasureSource2
@@ -1016,7 +1349,7 @@ namespace Advantech.ActiveDaq.DesignReference
             this.listMeasureSource2.Location = new System.Drawing.Point(50, 102);
             this.listMeasureSource2.Name = "listMeasureSource2";
             this.listMeasureSource2.Size = new System.Drawing.Size(70, 21);
-            this.listMeasureSource2.TabIndex = 12;
+            this.listMeasureSource2.TabIndex = 10;
             this.listMeasureSource2.SelectedIndexChanged += new System.EventHandler(this.listMeasureSource2_SelectedIndexChanged);
             // 
             // listMeasureType2
@@ -1034,23 +1367,15 @@ namespace Advantech.ActiveDaq.DesignReference
             this.listMeasureType2.Location = new System.Drawing.Point(124, 102);
             this.listMeasureType2.Name = "listMeasureType2";
             this.listMeasureType2.Size = new System.Drawing.Size(90, 21);
-            this.listMeasureType2.TabIndex = 13;
+            this.listMeasureType2.TabIndex = 11;
             this.listMeasureType2.SelectedIndexChanged += new System.EventHandler(this.listMeasureType2_SelectedIndexChanged);
-            // 
-            // txtMeasure2
-            // 
-            this.txtMeasure2.Location = new System.Drawing.Point(220, 105);
-            this.txtMeasure2.Name = "txtMeasure2";
-            this.txtMeasure2.Size = new System.Drawing.Size(100, 16);
-            this.txtMeasure2.TabIndex = 14;
-            this.txtMeasure2.Text = "";
             // 
             // label47
             // 
             this.label47.Location = new System.Drawing.Point(6, 139);
             this.label47.Name = "label47";
             this.label47.Size = new System.Drawing.Size(42, 16);
-            this.label47.TabIndex = 15;
+            this.label47.TabIndex = 12;
             this.label47.Text = "M4:";
             // 
             // listMeasureSource3
@@ -1065,7 +1390,7 @@ namespace Advantech.ActiveDaq.DesignReference
             this.listMeasureSource3.Location = new System.Drawing.Point(50, 136);
             this.listMeasureSource3.Name = "listMeasureSource3";
             this.listMeasureSource3.Size = new System.Drawing.Size(70, 21);
-            this.listMeasureSource3.TabIndex = 16;
+            this.listMeasureSource3.TabIndex = 13;
             this.listMeasureSource3.SelectedIndexChanged += new System.EventHandler(this.listMeasureSource3_SelectedIndexChanged);
             // 
             // listMeasureType3
@@ -1083,23 +1408,15 @@ namespace Advantech.ActiveDaq.DesignReference
             this.listMeasureType3.Location = new System.Drawing.Point(124, 136);
             this.listMeasureType3.Name = "listMeasureType3";
             this.listMeasureType3.Size = new System.Drawing.Size(90, 21);
-            this.listMeasureType3.TabIndex = 17;
+            this.listMeasureType3.TabIndex = 14;
             this.listMeasureType3.SelectedIndexChanged += new System.EventHandler(this.listMeasureType3_SelectedIndexChanged);
-            // 
-            // txtMeasure3
-            // 
-            this.txtMeasure3.Location = new System.Drawing.Point(220, 139);
-            this.txtMeasure3.Name = "txtMeasure3";
-            this.txtMeasure3.Size = new System.Drawing.Size(100, 16);
-            this.txtMeasure3.TabIndex = 18;
-            this.txtMeasure3.Text = "";
             // 
             // label54
             // 
             this.label54.Location = new System.Drawing.Point(6, 152);
             this.label54.Name = "label54";
             this.label54.Size = new System.Drawing.Size(312, 16);
-            this.label54.TabIndex = 19;
+            this.label54.TabIndex = 15;
             this.label54.Text = "Close: the source trace is hidden; ????: not measured yet";
             // 
             // groupCursorMenu
@@ -1673,6 +1990,9 @@ namespace Advantech.ActiveDaq.DesignReference
             this.groupHorizMenu.Controls.Add(this.radioWindowZone);
             this.groupHorizMenu.Controls.Add(this.radioWindow);
             this.groupHorizMenu.Controls.Add(this.label50);
+            this.groupHorizMenu.Controls.Add(this.label51);
+            this.groupHorizMenu.Controls.Add(this.label52);
+            this.groupHorizMenu.Controls.Add(this.label53);
             this.groupHorizMenu.Location = new System.Drawing.Point(6, 70);
             this.groupHorizMenu.Name = "groupHorizMenu";
             this.groupHorizMenu.Size = new System.Drawing.Size(324, 174);
@@ -1711,6 +2031,30 @@ namespace Advantech.ActiveDaq.DesignReference
             this.label50.Size = new System.Drawing.Size(170, 16);
             this.label50.TabIndex = 3;
             this.label50.Text = "Main: the full time base";
+            // 
+            // label51
+            // 
+            this.label51.Location = new System.Drawing.Point(10, 100);
+            this.label51.Name = "label51";
+            this.label51.Size = new System.Drawing.Size(300, 16);
+            this.label51.TabIndex = 4;
+            this.label51.Text = "The Horizontal panel below sets:";
+            // 
+            // label52
+            // 
+            this.label52.Location = new System.Drawing.Point(20, 120);
+            this.label52.Name = "label52";
+            this.label52.Size = new System.Drawing.Size(290, 16);
+            this.label52.TabIndex = 5;
+            this.label52.Text = "Sec/Div: the time base and the sample rate";
+            // 
+            // label53
+            // 
+            this.label53.Location = new System.Drawing.Point(20, 140);
+            this.label53.Name = "label53";
+            this.label53.Size = new System.Drawing.Size(290, 16);
+            this.label53.TabIndex = 6;
+            this.label53.Text = "Position: the trigger point on screen";
             // 
             // groupMathMenu
             // 
@@ -3030,330 +3374,6 @@ namespace Advantech.ActiveDaq.DesignReference
             this.label109.Size = new System.Drawing.Size(320, 16);
             this.label109.TabIndex = 4;
             this.label109.Text = "without an edge; more than 0, at most 1000";
-            // 
-            // label37
-            // 
-            this.label37.Location = new System.Drawing.Point(6, 556);
-            this.label37.Name = "label37";
-            this.label37.Size = new System.Drawing.Size(100, 16);
-            this.label37.TabIndex = 9;
-            this.label37.Text = "CH0 scale";
-            this.label37.ForeColor = System.Drawing.Color.Yellow;
-            // 
-            // label36
-            // 
-            this.label36.Location = new System.Drawing.Point(110, 556);
-            this.label36.Name = "label36";
-            this.label36.Size = new System.Drawing.Size(100, 16);
-            this.label36.TabIndex = 10;
-            this.label36.Text = "CH1 scale";
-            this.label36.ForeColor = System.Drawing.Color.Cyan;
-            // 
-            // label35
-            // 
-            this.label35.Location = new System.Drawing.Point(214, 556);
-            this.label35.Name = "label35";
-            this.label35.Size = new System.Drawing.Size(100, 16);
-            this.label35.TabIndex = 11;
-            this.label35.Text = "CH2 scale";
-            this.label35.ForeColor = System.Drawing.Color.Magenta;
-            // 
-            // label34
-            // 
-            this.label34.Location = new System.Drawing.Point(318, 556);
-            this.label34.Name = "label34";
-            this.label34.Size = new System.Drawing.Size(100, 16);
-            this.label34.TabIndex = 12;
-            this.label34.Text = "CH3 scale";
-            this.label34.ForeColor = System.Drawing.Color.Lime;
-            // 
-            // label29
-            // 
-            this.label29.Location = new System.Drawing.Point(424, 556);
-            this.label29.Name = "label29";
-            this.label29.Size = new System.Drawing.Size(90, 16);
-            this.label29.TabIndex = 13;
-            this.label29.Text = "Time scale";
-            this.label29.ForeColor = System.Drawing.Color.White;
-            // 
-            // label15
-            // 
-            this.label15.Location = new System.Drawing.Point(516, 556);
-            this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(104, 16);
-            this.label15.TabIndex = 14;
-            this.label15.Text = "Time position";
-            this.label15.ForeColor = System.Drawing.Color.White;
-            // 
-            // label13
-            // 
-            this.label13.Location = new System.Drawing.Point(6, 572);
-            this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(300, 16);
-            this.label13.TabIndex = 15;
-            this.label13.Text = "Trigger: source, slope, level";
-            this.label13.ForeColor = System.Drawing.Color.White;
-            // 
-            // label11
-            // 
-            this.label11.Location = new System.Drawing.Point(310, 510);
-            this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(310, 16);
-            this.label11.TabIndex = 16;
-            this.label11.Text = "";
-            this.label11.ForeColor = System.Drawing.Color.White;
-            // 
-            // label49
-            // 
-            this.label49.Location = new System.Drawing.Point(0, 0);
-            this.label49.Name = "label49";
-            this.label49.Size = new System.Drawing.Size(0, 16);
-            this.label49.TabIndex = 5;
-            this.label49.Text = "";
-            this.label49.Visible = false;
-            // 
-            // label48
-            // 
-            this.label48.Location = new System.Drawing.Point(0, 0);
-            this.label48.Name = "label48";
-            this.label48.Size = new System.Drawing.Size(0, 16);
-            this.label48.TabIndex = 6;
-            this.label48.Text = "";
-            this.label48.Visible = false;
-            // 
-            // label52
-            // 
-            this.label52.Location = new System.Drawing.Point(0, 0);
-            this.label52.Name = "label52";
-            this.label52.Size = new System.Drawing.Size(0, 16);
-            this.label52.TabIndex = 7;
-            this.label52.Text = "";
-            this.label52.Visible = false;
-            // 
-            // label51
-            // 
-            this.label51.Location = new System.Drawing.Point(0, 0);
-            this.label51.Name = "label51";
-            this.label51.Size = new System.Drawing.Size(0, 16);
-            this.label51.TabIndex = 8;
-            this.label51.Text = "";
-            this.label51.Visible = false;
-            // 
-            // label53
-            // 
-            this.label53.Location = new System.Drawing.Point(0, 0);
-            this.label53.Name = "label53";
-            this.label53.Size = new System.Drawing.Size(0, 16);
-            this.label53.TabIndex = 9;
-            this.label53.Text = "";
-            this.label53.Visible = false;
-            // 
-            // label61
-            // 
-            this.label61.Location = new System.Drawing.Point(0, 0);
-            this.label61.Name = "label61";
-            this.label61.Size = new System.Drawing.Size(0, 16);
-            this.label61.TabIndex = 10;
-            this.label61.Text = "";
-            this.label61.Visible = false;
-            // 
-            // label60
-            // 
-            this.label60.Location = new System.Drawing.Point(0, 0);
-            this.label60.Name = "label60";
-            this.label60.Size = new System.Drawing.Size(0, 16);
-            this.label60.TabIndex = 11;
-            this.label60.Text = "";
-            this.label60.Visible = false;
-            // 
-            // label59
-            // 
-            this.label59.Location = new System.Drawing.Point(0, 0);
-            this.label59.Name = "label59";
-            this.label59.Size = new System.Drawing.Size(0, 16);
-            this.label59.TabIndex = 12;
-            this.label59.Text = "";
-            this.label59.Visible = false;
-            // 
-            // label58
-            // 
-            this.label58.Location = new System.Drawing.Point(0, 0);
-            this.label58.Name = "label58";
-            this.label58.Size = new System.Drawing.Size(0, 16);
-            this.label58.TabIndex = 13;
-            this.label58.Text = "";
-            this.label58.Visible = false;
-            // 
-            // label115
-            // 
-            this.label115.Location = new System.Drawing.Point(0, 0);
-            this.label115.Name = "label115";
-            this.label115.Size = new System.Drawing.Size(0, 16);
-            this.label115.TabIndex = 14;
-            this.label115.Text = "";
-            this.label115.Visible = false;
-            // 
-            // label116
-            // 
-            this.label116.Location = new System.Drawing.Point(0, 0);
-            this.label116.Name = "label116";
-            this.label116.Size = new System.Drawing.Size(0, 16);
-            this.label116.TabIndex = 15;
-            this.label116.Text = "";
-            this.label116.Visible = false;
-            // 
-            // label117
-            // 
-            this.label117.Location = new System.Drawing.Point(0, 0);
-            this.label117.Name = "label117";
-            this.label117.Size = new System.Drawing.Size(0, 16);
-            this.label117.TabIndex = 16;
-            this.label117.Text = "";
-            this.label117.Visible = false;
-            // 
-            // label118
-            // 
-            this.label118.Location = new System.Drawing.Point(0, 0);
-            this.label118.Name = "label118";
-            this.label118.Size = new System.Drawing.Size(0, 16);
-            this.label118.TabIndex = 17;
-            this.label118.Text = "";
-            this.label118.Visible = false;
-            // 
-            // label119
-            // 
-            this.label119.Location = new System.Drawing.Point(0, 0);
-            this.label119.Name = "label119";
-            this.label119.Size = new System.Drawing.Size(0, 16);
-            this.label119.TabIndex = 18;
-            this.label119.Text = "";
-            this.label119.Visible = false;
-            // 
-            // label120
-            // 
-            this.label120.Location = new System.Drawing.Point(0, 0);
-            this.label120.Name = "label120";
-            this.label120.Size = new System.Drawing.Size(0, 16);
-            this.label120.TabIndex = 19;
-            this.label120.Text = "";
-            this.label120.Visible = false;
-            // 
-            // label123
-            // 
-            this.label123.Location = new System.Drawing.Point(0, 0);
-            this.label123.Name = "label123";
-            this.label123.Size = new System.Drawing.Size(0, 16);
-            this.label123.TabIndex = 20;
-            this.label123.Text = "";
-            this.label123.Visible = false;
-            // 
-            // label122
-            // 
-            this.label122.Location = new System.Drawing.Point(0, 0);
-            this.label122.Name = "label122";
-            this.label122.Size = new System.Drawing.Size(0, 16);
-            this.label122.TabIndex = 21;
-            this.label122.Text = "";
-            this.label122.Visible = false;
-            // 
-            // label121
-            // 
-            this.label121.Location = new System.Drawing.Point(0, 0);
-            this.label121.Name = "label121";
-            this.label121.Size = new System.Drawing.Size(0, 16);
-            this.label121.TabIndex = 22;
-            this.label121.Text = "";
-            this.label121.Visible = false;
-            // 
-            // label126
-            // 
-            this.label126.Location = new System.Drawing.Point(0, 0);
-            this.label126.Name = "label126";
-            this.label126.Size = new System.Drawing.Size(0, 16);
-            this.label126.TabIndex = 23;
-            this.label126.Text = "";
-            this.label126.Visible = false;
-            // 
-            // label124
-            // 
-            this.label124.Location = new System.Drawing.Point(0, 0);
-            this.label124.Name = "label124";
-            this.label124.Size = new System.Drawing.Size(0, 16);
-            this.label124.TabIndex = 24;
-            this.label124.Text = "";
-            this.label124.Visible = false;
-            // 
-            // label125
-            // 
-            this.label125.Location = new System.Drawing.Point(0, 0);
-            this.label125.Name = "label125";
-            this.label125.Size = new System.Drawing.Size(0, 16);
-            this.label125.TabIndex = 25;
-            this.label125.Text = "";
-            this.label125.Visible = false;
-            // 
-            // label127
-            // 
-            this.label127.Location = new System.Drawing.Point(0, 0);
-            this.label127.Name = "label127";
-            this.label127.Size = new System.Drawing.Size(0, 16);
-            this.label127.TabIndex = 26;
-            this.label127.Text = "";
-            this.label127.Visible = false;
-            // 
-            // label128
-            // 
-            this.label128.Location = new System.Drawing.Point(0, 0);
-            this.label128.Name = "label128";
-            this.label128.Size = new System.Drawing.Size(0, 16);
-            this.label128.TabIndex = 27;
-            this.label128.Text = "";
-            this.label128.Visible = false;
-            // 
-            // label129
-            // 
-            this.label129.Location = new System.Drawing.Point(0, 0);
-            this.label129.Name = "label129";
-            this.label129.Size = new System.Drawing.Size(0, 16);
-            this.label129.TabIndex = 28;
-            this.label129.Text = "";
-            this.label129.Visible = false;
-            // 
-            // label114
-            // 
-            this.label114.Location = new System.Drawing.Point(0, 0);
-            this.label114.Name = "label114";
-            this.label114.Size = new System.Drawing.Size(0, 16);
-            this.label114.TabIndex = 29;
-            this.label114.Text = "";
-            this.label114.Visible = false;
-            // 
-            // label113
-            // 
-            this.label113.Location = new System.Drawing.Point(0, 0);
-            this.label113.Name = "label113";
-            this.label113.Size = new System.Drawing.Size(0, 16);
-            this.label113.TabIndex = 30;
-            this.label113.Text = "";
-            this.label113.Visible = false;
-            // 
-            // label131
-            // 
-            this.label131.Location = new System.Drawing.Point(0, 0);
-            this.label131.Name = "label131";
-            this.label131.Size = new System.Drawing.Size(0, 16);
-            this.label131.TabIndex = 31;
-            this.label131.Text = "";
-            this.label131.Visible = false;
-            // 
-            // label132
-            // 
-            this.label132.Location = new System.Drawing.Point(0, 0);
-            this.label132.Name = "label132";
-            this.label132.Size = new System.Drawing.Size(0, 16);
-            this.label132.TabIndex = 32;
-            this.label132.Text = "";
-            this.label132.Visible = false;
             // 
             // timerForStartingFai
             // 
