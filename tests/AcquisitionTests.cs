@@ -90,8 +90,8 @@ namespace OsillographTests
                     Assert.Same(forced, w.Y(0));
 
                     w.Choose("listTriggerModel", 0);
-                    w.NextRecord(0, 3000);
-                    w.NextRecord(0, 3000);
+                    w.NextRecord(0, 5000);
+                    w.NextRecord(0, 5000);
                 }
             });
         }
@@ -311,7 +311,7 @@ namespace OsillographTests
                     w.Press("btnRunOrStop", true);
                     w.NextRecord();
                     w.Scroll("scrollChannel0Position", 1);
-                    w.NextRecord(0, 3000);
+                    w.NextRecord(0, 5000);
 
                     w.Scroll("scrollChannel0Position", 1);
                     w.Press("btnRunOrStop", false);

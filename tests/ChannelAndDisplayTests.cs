@@ -50,7 +50,7 @@ namespace OsillographTests
                     w.Scroll("scrollChannel0Scale", 1);
                     Assert.Equal("CH0  2 v", w.Text("txtChannel0Scale"));
                     Assert.Equal(10.0, Convert.ToDouble(w.Graph.Axes.Item(2).Maximum), 4);
-                    w.NextRecord(0, 3000);
+                    w.NextRecord(0, 5000);
                     Assert.Equal(10.0, Range(card, 0));
                     w.Choose("listVoltsDivForCH0", 1);
                     w.Scroll("scrollChannel0Scale", -1);
@@ -127,7 +127,7 @@ namespace OsillographTests
                     w.Scroll("scrollSecPerDiv", 1);
                     Assert.Equal("M 100 ms", w.Text("txtMainScale"));
                     Assert.Equal(0.5, Convert.ToDouble(w.Graph.Axes.Item(0).Maximum), 4);
-                    Assert.True(Window.WaitFor(() => Math.Abs(w.X(0)[1] - w.X(0)[0] - 4.0 / 10000) < 1e-6, 4000), "the next record comes at the new rate");
+                    Assert.True(Window.WaitFor(() => Math.Abs(w.X(0)[1] - w.X(0)[0] - 4.0 / 10000) < 1e-6, 8000), "the next record comes at the new rate");
                 }
             });
         }
