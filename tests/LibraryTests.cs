@@ -9,7 +9,7 @@ namespace OsillographTests
 {
     public class LibraryTests
     {
-        /// <summary>The README's example: AxAdvIntensity hosts the intensity graph and passes its events on.</summary>
+        /// <summary>AxAdvIntensity hosts the intensity graph and passes its events on.</summary>
         [Fact]
         public void IntensityGraphPassesItsEventsOn()
         {
