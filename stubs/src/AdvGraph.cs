@@ -246,7 +246,7 @@ namespace Stubs
         /// <summary>
         /// The numbers of an array of any numeric type.
         /// </summary>
-        private static double[] Numbers(object data)
+        internal static double[] Numbers(object data)
         {
             return ((Array)data).Cast<object>().Select(Convert.ToDouble).ToArray();
         }

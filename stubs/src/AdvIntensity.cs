@@ -100,46 +100,43 @@ namespace Stubs
             return (short)(((keys & Keys.Shift) != 0 ? 1 : 0) | ((keys & Keys.Control) != 0 ? 2 : 0) | ((keys & Keys.Alt) != 0 ? 4 : 0));
         }
 
-        protected override void OnMouseDown(MouseEventArgs e)
+        private delegate void AreaEvent(short button, short shift, ref object x, ref object y);
+        private delegate void PointEvent(short button, short shift, ref object x, ref object y, ref object z);
+
+        /// <summary>
+        /// Passes a mouse action on in pixels, then on the map with the x and y under the pointer,
+        /// then over a point's cell with that point's x, y and z.
+        /// </summary>
+        private void RaiseMouse(MouseEventArgs e, Func<_IAdvIntensityGraphEvents, Action<short, short, int, int>> plain,
+            Func<_IAdvIntensityGraphEvents, AreaEvent> area, Func<_IAdvIntensityGraphEvents, PointEvent> onPoint)
         {
-            base.OnMouseDown(e);
             short button = Button(e), shift = Shift();
-            Raise<_IAdvIntensityGraphEvents>(sink => sink.MouseDown(button, shift, e.X, e.Y));
+            Raise<_IAdvIntensityGraphEvents>(sink => plain(sink)(button, shift, e.X, e.Y));
             if (!At(e.Location, out object x, out object y, out int point))
                 return;
-            Raise<_IAdvIntensityGraphEvents>(sink => sink.MapAreaMouseDown(button, shift, ref x, ref y));
+            Raise<_IAdvIntensityGraphEvents>(sink => area(sink)(button, shift, ref x, ref y));
             if (point < 0)
                 return;
             object px = xs[point], py = ys[point], pz = zs[point];
-            Raise<_IAdvIntensityGraphEvents>(sink => sink.MapMouseDown(button, shift, ref px, ref py, ref pz));
+            Raise<_IAdvIntensityGraphEvents>(sink => onPoint(sink)(button, shift, ref px, ref py, ref pz));
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            RaiseMouse(e, sink => sink.MouseDown, sink => sink.MapAreaMouseDown, sink => sink.MapMouseDown);
         }
 
         protected override void OnMouseMove(MouseEventArgs e)
         {
             base.OnMouseMove(e);
-            short button = Button(e), shift = Shift();
-            Raise<_IAdvIntensityGraphEvents>(sink => sink.MouseMove(button, shift, e.X, e.Y));
-            if (!At(e.Location, out object x, out object y, out int point))
-                return;
-            Raise<_IAdvIntensityGraphEvents>(sink => sink.MapAreaMouseMove(button, shift, ref x, ref y));
-            if (point < 0)
-                return;
-            object px = xs[point], py = ys[point], pz = zs[point];
-            Raise<_IAdvIntensityGraphEvents>(sink => sink.MapMouseMove(button, shift, ref px, ref py, ref pz));
+            RaiseMouse(e, sink => sink.MouseMove, sink => sink.MapAreaMouseMove, sink => sink.MapMouseMove);
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
-            short button = Button(e), shift = Shift();
-            Raise<_IAdvIntensityGraphEvents>(sink => sink.MouseUp(button, shift, e.X, e.Y));
-            if (!At(e.Location, out object x, out object y, out int point))
-                return;
-            Raise<_IAdvIntensityGraphEvents>(sink => sink.MapAreaMouseUp(button, shift, ref x, ref y));
-            if (point < 0)
-                return;
-            object px = xs[point], py = ys[point], pz = zs[point];
-            Raise<_IAdvIntensityGraphEvents>(sink => sink.MapMouseUp(button, shift, ref px, ref py, ref pz));
+            RaiseMouse(e, sink => sink.MouseUp, sink => sink.MapAreaMouseUp, sink => sink.MapMouseUp);
         }
 
         protected override void OnClick(EventArgs e)
@@ -189,12 +186,7 @@ namespace Stubs
 
         public void MapXvsYvsZ(ref object xData, ref object yData, ref object zData)
         {
-            Map(Numbers(xData), Numbers(yData), Numbers(zData));
-        }
-
-        private static double[] Numbers(object data)
-        {
-            return ((Array)data).Cast<object>().Select(Convert.ToDouble).ToArray();
+            Map(GraphPlot.Numbers(xData), GraphPlot.Numbers(yData), GraphPlot.Numbers(zData));
         }
 
         public void AboutBox() { throw new NotSupportedException(); }
