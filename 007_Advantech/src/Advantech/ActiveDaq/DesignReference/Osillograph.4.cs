@@ -191,7 +191,7 @@ namespace Advantech.ActiveDaq.DesignReference
                 0.0001f,
                 0.001f,
                 0.01f,
-                m_handlingTime,
+                0.1f,
                 1f,
                 10f,
                 100f,
@@ -694,18 +694,16 @@ namespace Advantech.ActiveDaq.DesignReference
                     text2 = this.graph.Axes.Item(2 + this.m_cursorSource).Minimum.ToString();
                     float.TryParse(text, out num);
                     float.TryParse(text2, out num2);
-                    // Offsets are mapped over a fixed 2500-point span here, while
-                    // ChangeCursorPosition uses the data count.
-                    this.graph.Cursors.Item(0).YPosition = num2 + (num - num2) * (float)this.m_cursorOffset[0] / 2500f;
-                    this.graph.Cursors.Item(1).YPosition = num2 + (num - num2) * (float)this.m_cursorOffset[1] / 2500f;
+                    this.graph.Cursors.Item(0).YPosition = num2 + (num - num2) * (float)this.m_cursorOffset[0] / (float)m_dataCountForEachChannel;
+                    this.graph.Cursors.Item(1).YPosition = num2 + (num - num2) * (float)this.m_cursorOffset[1] / (float)m_dataCountForEachChannel;
                     break;
                 case 0:
                     text = this.graph.Axes.Item(0).Maximum.ToString();
                     text2 = this.graph.Axes.Item(0).Minimum.ToString();
                     float.TryParse(text, out num);
                     float.TryParse(text2, out num2);
-                    this.graph.Cursors.Item(0).XPosition = num2 + (num - num2) * (float)this.m_cursorOffset[0] / 2500f;
-                    this.graph.Cursors.Item(1).XPosition = num2 + (num - num2) * (float)this.m_cursorOffset[1] / 2500f;
+                    this.graph.Cursors.Item(0).XPosition = num2 + (num - num2) * (float)this.m_cursorOffset[0] / (float)m_dataCountForEachChannel;
+                    this.graph.Cursors.Item(1).XPosition = num2 + (num - num2) * (float)this.m_cursorOffset[1] / (float)m_dataCountForEachChannel;
                     break;
             }
         }
