@@ -183,7 +183,7 @@ namespace OsillographTests
                     Assert.Equal("40 mv", w.Text("txtCursorDelta"));
 
                     w.Choose("listCursorType", 1);
-                    Assert.Equal(AdvGraphLib.AdvCrosshairsStyle.YLine, w.Graph.Cursors.Item(0).CrosshairsStyle);
+                    Assert.Equal(AdvGraphLib.AdvCrosshairsStyle.advCrosshairsMajorX, w.Graph.Cursors.Item(0).CrosshairsStyle);
                     w.Scroll("scrollCursor1", -1);
                     Assert.Equal("0", w.Text("txtCursor0"));
                     Assert.Equal("-2 ms", w.Text("txtCursor1"));
@@ -208,7 +208,7 @@ namespace OsillographTests
                     Assert.Equal(AdvGraphLib.AdvPointStyle.Dot, w.Graph.Plots.Item(3).PointStyle);
                     w.Choose("listDisplayType", 0);
                     Assert.True(w.Graph.Plots.Item(3).DrawLines);
-                    Assert.Equal(AdvGraphLib.AdvPointStyle.Nothing, w.Graph.Plots.Item(3).PointStyle);
+                    Assert.Equal(AdvGraphLib.AdvPointStyle.advPSNone, w.Graph.Plots.Item(3).PointStyle);
                 }
             });
         }

@@ -33,10 +33,7 @@ namespace AdvGraphLib
 		advCrosshairsMinorXMinorY,
 		advCrosshairsMinorXMajorY,
 		advCrosshairsMajorXMinorY,
-		advCrosshairsNone,
-		// The names the program uses for the two cursor lines: XLine is horizontal, YLine vertical.
-		XLine = 1,
-		YLine = 0
+		advCrosshairsNone
 	}
 	[global::System.Runtime.InteropServices.Guid("0065BA00-052B-439A-912C-69E212C0DDC8")]
 	public enum AdvCursorSnapMode
@@ -324,8 +321,7 @@ namespace AdvGraphLib
 		advPSSolidCircle,
 		advPSXPt,
 		advPSCross,
-		Dot,
-		Nothing = advPSNone
+		Dot
 	}
 	[global::System.Runtime.InteropServices.Guid("4121DFBA-E236-4096-939D-FCE5B444ADE8")]
 	public enum AdvTextStyle

@@ -103,8 +103,7 @@ namespace AdvGraphLib
         
         /// <summary>
         /// This is the by-value put of the Font property, shown as a method because the type
-        /// library has both put and putref for it. Both IAdvGraph and IAdvIntensity expose only
-        /// this setter here, with no getter.
+        /// library has both put and putref for it.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(40)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

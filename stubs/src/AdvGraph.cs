@@ -206,7 +206,7 @@ namespace Stubs
         private bool visible = true, drawLines = true;
         private uint lineColor = 0x00FF00, pointColor = 0x00FF00;
         private int lineWidth = 1;
-        private AdvPointStyle pointStyle = AdvPointStyle.Nothing;
+        private AdvPointStyle pointStyle = AdvPointStyle.advPSNone;
         private AdvPointSize pointSize = AdvPointSize.advMedium;
         private IAdvAxis yAxis;
 
@@ -289,7 +289,7 @@ namespace Stubs
             if (drawLines && points.Length > 1)
                 using (Pen pen = new Pen(ColorTranslator.FromOle((int)lineColor), lineWidth))
                     g.DrawLines(pen, points);
-            if (pointStyle == AdvPointStyle.Nothing)
+            if (pointStyle == AdvPointStyle.advPSNone)
                 return;
             Color color = ColorTranslator.FromOle((int)pointColor);
             float r = pointStyle == AdvPointStyle.Dot ? 1 : 2 + 2 * (int)pointSize;
@@ -346,7 +346,7 @@ namespace Stubs
         private bool visible = true;
         private uint color = 0xFFFFFF;
         private IAdvPlot plot;
-        private AdvCrosshairsStyle crosshairsStyle = AdvCrosshairsStyle.YLine;
+        private AdvCrosshairsStyle crosshairsStyle = AdvCrosshairsStyle.advCrosshairsMajorX;
         private object xPosition = 0.0, yPosition = 0.0;
 
         public GraphCursor(AdvGraph graph) { this.graph = graph; }
@@ -373,12 +373,12 @@ namespace Stubs
         {
             using (Pen pen = new Pen(ColorTranslator.FromOle((int)color), LineWidth) { DashStyle = System.Drawing.Drawing2D.DashStyle.Dash })
             {
-                if (crosshairsStyle == AdvCrosshairsStyle.XLine)
+                if (crosshairsStyle == AdvCrosshairsStyle.advCrosshairsMajorY)
                 {
                     float y = graph.ToScreenY((GraphAxis)(plot ?? graph.TemplatePlot).YAxis, Convert.ToDouble(yPosition));
                     g.DrawLine(pen, area.Left, y, area.Right, y);
                 }
-                else if (crosshairsStyle == AdvCrosshairsStyle.YLine)
+                else if (crosshairsStyle == AdvCrosshairsStyle.advCrosshairsMajorX)
                 {
                     float x = graph.ToScreenX((GraphAxis)graph.Axes.Item(0), Convert.ToDouble(xPosition));
                     g.DrawLine(pen, x, area.Top, x, area.Bottom);

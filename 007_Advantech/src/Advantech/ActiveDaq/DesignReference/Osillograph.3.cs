@@ -471,7 +471,7 @@ namespace Advantech.ActiveDaq.DesignReference
                 for (int channelInScanList = 0; channelInScanList < axAdvAI1.ChannelScanCount; ++channelInScanList)
                 {
                     graph.Plots.Item(channelInScanList).DrawLines = true;
-                    graph.Plots.Item(channelInScanList).PointStyle = AdvGraphLib.AdvPointStyle.Nothing;
+                    graph.Plots.Item(channelInScanList).PointStyle = AdvGraphLib.AdvPointStyle.advPSNone;
                 }
             }
             else
@@ -638,13 +638,13 @@ namespace Advantech.ActiveDaq.DesignReference
             //Set the cursor lines status
             if (listCursorType.SelectedIndex == (int)CursorType.Voltage)
             {
-                graph.Cursors.Item(0).CrosshairsStyle = AdvGraphLib.AdvCrosshairsStyle.XLine;
-                graph.Cursors.Item(1).CrosshairsStyle = AdvGraphLib.AdvCrosshairsStyle.XLine;
+                graph.Cursors.Item(0).CrosshairsStyle = AdvGraphLib.AdvCrosshairsStyle.advCrosshairsMajorY;
+                graph.Cursors.Item(1).CrosshairsStyle = AdvGraphLib.AdvCrosshairsStyle.advCrosshairsMajorY;
             }
             else if (listCursorType.SelectedIndex == (int)CursorType.Time)
             {
-                graph.Cursors.Item(0).CrosshairsStyle = AdvGraphLib.AdvCrosshairsStyle.YLine;
-                graph.Cursors.Item(1).CrosshairsStyle = AdvGraphLib.AdvCrosshairsStyle.YLine;
+                graph.Cursors.Item(0).CrosshairsStyle = AdvGraphLib.AdvCrosshairsStyle.advCrosshairsMajorX;
+                graph.Cursors.Item(1).CrosshairsStyle = AdvGraphLib.AdvCrosshairsStyle.advCrosshairsMajorX;
             }
             //Show the measured result
             this.SetCursorState();

@@ -3437,25 +3437,25 @@ namespace Advantech.ActiveDaq.DesignReference
             this.graph.Plots.Item(0).LineColor = 0x0000FFFF;
             this.graph.Plots.Item(0).PointColor = 0x0000FFFF;
             this.graph.Plots.Item(0).DrawLines = true;
-            this.graph.Plots.Item(0).PointStyle = AdvGraphLib.AdvPointStyle.Nothing;
+            this.graph.Plots.Item(0).PointStyle = AdvGraphLib.AdvPointStyle.advPSNone;
             this.graph.Plots.Add(); // 1: CH1 trace
             this.graph.Plots.Item(1).YAxis = this.graph.Axes.Item(3);
             this.graph.Plots.Item(1).LineColor = 0x00FFFF00;
             this.graph.Plots.Item(1).PointColor = 0x00FFFF00;
             this.graph.Plots.Item(1).DrawLines = true;
-            this.graph.Plots.Item(1).PointStyle = AdvGraphLib.AdvPointStyle.Nothing;
+            this.graph.Plots.Item(1).PointStyle = AdvGraphLib.AdvPointStyle.advPSNone;
             this.graph.Plots.Add(); // 2: CH2 trace
             this.graph.Plots.Item(2).YAxis = this.graph.Axes.Item(4);
             this.graph.Plots.Item(2).LineColor = 0x00FF00FF;
             this.graph.Plots.Item(2).PointColor = 0x00FF00FF;
             this.graph.Plots.Item(2).DrawLines = true;
-            this.graph.Plots.Item(2).PointStyle = AdvGraphLib.AdvPointStyle.Nothing;
+            this.graph.Plots.Item(2).PointStyle = AdvGraphLib.AdvPointStyle.advPSNone;
             this.graph.Plots.Add(); // 3: CH3 trace
             this.graph.Plots.Item(3).YAxis = this.graph.Axes.Item(5);
             this.graph.Plots.Item(3).LineColor = 0x0000FF00;
             this.graph.Plots.Item(3).PointColor = 0x0000FF00;
             this.graph.Plots.Item(3).DrawLines = true;
-            this.graph.Plots.Item(3).PointStyle = AdvGraphLib.AdvPointStyle.Nothing;
+            this.graph.Plots.Item(3).PointStyle = AdvGraphLib.AdvPointStyle.advPSNone;
             this.graph.Plots.Add(); // 4: trigger position mark
             this.graph.Plots.Item(4).YAxis = this.graph.Axes.Item(1);
             this.graph.Plots.Item(4).LineColor = 0x000080FF;
@@ -3500,17 +3500,17 @@ namespace Advantech.ActiveDaq.DesignReference
             this.graph.Plots.Item(10).PointStyle = AdvGraphLib.AdvPointStyle.advPSCross;
             this.graph.Cursors.Add(); // 0: measuring cursor 1
             this.graph.Cursors.Item(0).Plot = this.graph.Plots.Item(0);
-            this.graph.Cursors.Item(0).CrosshairsStyle = AdvGraphLib.AdvCrosshairsStyle.XLine;
+            this.graph.Cursors.Item(0).CrosshairsStyle = AdvGraphLib.AdvCrosshairsStyle.advCrosshairsMajorY;
             this.graph.Cursors.Item(0).Color = 0x00FFFFFF;
             this.graph.Cursors.Item(0).Visible = false;
             this.graph.Cursors.Add(); // 1: measuring cursor 2
             this.graph.Cursors.Item(1).Plot = this.graph.Plots.Item(0);
-            this.graph.Cursors.Item(1).CrosshairsStyle = AdvGraphLib.AdvCrosshairsStyle.XLine;
+            this.graph.Cursors.Item(1).CrosshairsStyle = AdvGraphLib.AdvCrosshairsStyle.advCrosshairsMajorY;
             this.graph.Cursors.Item(1).Color = 0x00FFFFFF;
             this.graph.Cursors.Item(1).Visible = false;
             this.graph.Cursors.Add(); // 2: trigger level cursor
             this.graph.Cursors.Item(2).Plot = this.graph.Plots.Item(0);
-            this.graph.Cursors.Item(2).CrosshairsStyle = AdvGraphLib.AdvCrosshairsStyle.XLine;
+            this.graph.Cursors.Item(2).CrosshairsStyle = AdvGraphLib.AdvCrosshairsStyle.advCrosshairsMajorY;
             this.graph.Cursors.Item(2).Color = 0x0000FFFF;
             this.graph.Cursors.Item(2).Visible = false;
             this.btnRunOrStop.Caption = "Run/Stop";
