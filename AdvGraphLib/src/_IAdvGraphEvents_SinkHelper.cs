@@ -72,138 +72,138 @@ namespace AdvGraphLib {
         public int m_dwCookie;
 
         /// <summary>
-        /// The ref arguments are passed through by reference, so a handler that assigns b or c
+        /// The ref arguments are passed through by reference, so a handler that assigns xPos or yPos
         /// changes the values the control receives back when this call returns.
         /// </summary>
-        public void CursorChange(int a, ref object b, ref object c) {
+        public void CursorChange(int index, ref object xPos, ref object yPos) {
             // The field is read twice, once for the null test and once for Invoke; if another
             // thread clears it between the two reads, Invoke throws a NullReferenceException.
             if ((this.m_CursorChangeDelegate != null)) {
-                this.m_CursorChangeDelegate.Invoke(a, ref b, ref c);
+                this.m_CursorChangeDelegate.Invoke(index, ref xPos, ref yPos);
                 return;
             }
         }
 
-        public void AnnotationChange(int a, ref object b, ref object c) {
+        public void AnnotationChange(int index, ref object xPos, ref object yPos) {
             if ((this.m_AnnotationChangeDelegate != null)) {
-                this.m_AnnotationChangeDelegate.Invoke(a, ref b, ref c);
+                this.m_AnnotationChangeDelegate.Invoke(index, ref xPos, ref yPos);
                 return;
             }
         }
 
         /// <summary>
-        /// The first two arguments are shorts, so values passed here fit in -32768 to 32767; c and
-        /// d go back to the control by reference, as in CursorChange.
+        /// The first two arguments are shorts, so values passed here fit in -32768 to 32767; xPos and
+        /// yPos go back to the control by reference, as in CursorChange.
         /// </summary>
-        public void PlotAreaMouseDown(short a, short b, ref object c, ref object d) {
+        public void PlotAreaMouseDown(short button, short shift, ref object xPos, ref object yPos) {
             if ((this.m_PlotAreaMouseDownDelegate != null)) {
-                this.m_PlotAreaMouseDownDelegate.Invoke(a, b, ref c, ref d);
+                this.m_PlotAreaMouseDownDelegate.Invoke(button, shift, ref xPos, ref yPos);
                 return;
             }
         }
 
-        public void PlotAreaMouseUp(short a, short b, ref object c, ref object d) {
+        public void PlotAreaMouseUp(short button, short shift, ref object xPos, ref object yPos) {
             if ((this.m_PlotAreaMouseUpDelegate != null)) {
-                this.m_PlotAreaMouseUpDelegate.Invoke(a, b, ref c, ref d);
+                this.m_PlotAreaMouseUpDelegate.Invoke(button, shift, ref xPos, ref yPos);
                 return;
             }
         }
 
-        public void PlotAreaMouseMove(short a, short b, ref object c, ref object d) {
+        public void PlotAreaMouseMove(short button, short shift, ref object xPos, ref object yPos) {
             if ((this.m_PlotAreaMouseMoveDelegate != null)) {
-                this.m_PlotAreaMouseMoveDelegate.Invoke(a, b, ref c, ref d);
+                this.m_PlotAreaMouseMoveDelegate.Invoke(button, shift, ref xPos, ref yPos);
                 return;
             }
         }
 
         /// <summary>
-        /// The extra short e is passed by value, so unlike c and d a handler cannot change what the
-        /// control sees for it.
+        /// The extra short index is passed by value, so unlike xPos and yPos a handler cannot
+        /// change what the control sees for it.
         /// </summary>
-        public void CursorMouseDown(short a, short b, ref object c, ref object d, short e) {
+        public void CursorMouseDown(short button, short shift, ref object xPos, ref object yPos, short index) {
             if ((this.m_CursorMouseDownDelegate != null)) {
-                this.m_CursorMouseDownDelegate.Invoke(a, b, ref c, ref d, e);
+                this.m_CursorMouseDownDelegate.Invoke(button, shift, ref xPos, ref yPos, index);
                 return;
             }
         }
 
-        public void CursorMouseUp(short a, short b, ref object c, ref object d, short e) {
+        public void CursorMouseUp(short button, short shift, ref object xPos, ref object yPos, short index) {
             if ((this.m_CursorMouseUpDelegate != null)) {
-                this.m_CursorMouseUpDelegate.Invoke(a, b, ref c, ref d, e);
+                this.m_CursorMouseUpDelegate.Invoke(button, shift, ref xPos, ref yPos, index);
                 return;
             }
         }
 
-        public void CursorMouseMove(short a, short b, ref object c, ref object d, short e) {
+        public void CursorMouseMove(short button, short shift, ref object xPos, ref object yPos, short index) {
             if ((this.m_CursorMouseMoveDelegate != null)) {
-                this.m_CursorMouseMoveDelegate.Invoke(a, b, ref c, ref d, e);
+                this.m_CursorMouseMoveDelegate.Invoke(button, shift, ref xPos, ref yPos, index);
                 return;
             }
         }
 
         /// <summary>
-        /// The int f is passed by value after the short e; keeping the argument order identical to
+        /// The int pointIndex is passed by value after the short plotIndex; keeping the argument order identical to
         /// the interface is needed because the delegate signature mirrors it position by position.
         /// </summary>
-        public void PlotMouseDown(short a, short b, ref object c, ref object d, short e, int f) {
+        public void PlotMouseDown(short button, short shift, ref object xData, ref object yData, short plotIndex, int pointIndex) {
             if ((this.m_PlotMouseDownDelegate != null)) {
-                this.m_PlotMouseDownDelegate.Invoke(a, b, ref c, ref d, e, f);
+                this.m_PlotMouseDownDelegate.Invoke(button, shift, ref xData, ref yData, plotIndex, pointIndex);
                 return;
             }
         }
 
-        public void PlotMouseUp(short a, short b, ref object c, ref object d, short e, int f) {
+        public void PlotMouseUp(short button, short shift, ref object xData, ref object yData, short plotIndex, int pointIndex) {
             if ((this.m_PlotMouseUpDelegate != null)) {
-                this.m_PlotMouseUpDelegate.Invoke(a, b, ref c, ref d, e, f);
+                this.m_PlotMouseUpDelegate.Invoke(button, shift, ref xData, ref yData, plotIndex, pointIndex);
                 return;
             }
         }
 
-        public void PlotMouseMove(short a, short b, ref object c, ref object d, short e, int f) {
+        public void PlotMouseMove(short button, short shift, ref object xData, ref object yData, short plotIndex, int pointIndex) {
             if ((this.m_PlotMouseMoveDelegate != null)) {
-                this.m_PlotMouseMoveDelegate.Invoke(a, b, ref c, ref d, e, f);
+                this.m_PlotMouseMoveDelegate.Invoke(button, shift, ref xData, ref yData, plotIndex, pointIndex);
                 return;
             }
         }
 
-        public void AnnotationMouseDown(short a, short b, ref object c, ref object d, short e) {
+        public void AnnotationMouseDown(short button, short shift, ref object xPos, ref object yPos, short index) {
             if ((this.m_AnnotationMouseDownDelegate != null)) {
-                this.m_AnnotationMouseDownDelegate.Invoke(a, b, ref c, ref d, e);
+                this.m_AnnotationMouseDownDelegate.Invoke(button, shift, ref xPos, ref yPos, index);
                 return;
             }
         }
 
-        public void AnnotationMouseUp(short a, short b, ref object c, ref object d, short e) {
+        public void AnnotationMouseUp(short button, short shift, ref object xPos, ref object yPos, short index) {
             if ((this.m_AnnotationMouseUpDelegate != null)) {
-                this.m_AnnotationMouseUpDelegate.Invoke(a, b, ref c, ref d, e);
+                this.m_AnnotationMouseUpDelegate.Invoke(button, shift, ref xPos, ref yPos, index);
                 return;
             }
         }
 
-        public void AnnotationMouseMove(short a, short b, ref object c, ref object d, short e) {
+        public void AnnotationMouseMove(short button, short shift, ref object xPos, ref object yPos, short index) {
             if ((this.m_AnnotationMouseMoveDelegate != null)) {
-                this.m_AnnotationMouseMoveDelegate.Invoke(a, b, ref c, ref d, e);
+                this.m_AnnotationMouseMoveDelegate.Invoke(button, shift, ref xPos, ref yPos, index);
                 return;
             }
         }
 
         /// <summary>
-        /// The string b is handed to the handler as received; an empty or null value is not
+        /// The string errorMessage is handed to the handler as received; an empty or null value is not
         /// filtered here.
         /// </summary>
-        public void Error(short a, string b) {
+        public void Error(short errorCode, string errorMessage) {
             if ((this.m_ErrorDelegate != null)) {
-                this.m_ErrorDelegate.Invoke(a, b);
+                this.m_ErrorDelegate.Invoke(errorCode, errorMessage);
                 return;
             }
         }
 
         /// <summary>
-        /// The int a is the only data the control gives when a chart file is finished.
+        /// The int sampleCount is the only data the control gives when a chart file is finished.
         /// </summary>
-        public void ChartFileFinished(int a) {
+        public void ChartFileFinished(int sampleCount) {
             if ((this.m_ChartFileFinishedDelegate != null)) {
-                this.m_ChartFileFinishedDelegate.Invoke(a);
+                this.m_ChartFileFinishedDelegate.Invoke(sampleCount);
                 return;
             }
         }
@@ -229,23 +229,23 @@ namespace AdvGraphLib {
         /// KeyDown and KeyUp forward two shorts in the control's order, while KeyPress forwards
         /// just one.
         /// </summary>
-        public void KeyDown(short a, short b) {
+        public void KeyDown(short keyCode, short shift) {
             if ((this.m_KeyDownDelegate != null)) {
-                this.m_KeyDownDelegate.Invoke(a, b);
+                this.m_KeyDownDelegate.Invoke(keyCode, shift);
                 return;
             }
         }
 
-        public void KeyPress(short a) {
+        public void KeyPress(short keyAscii) {
             if ((this.m_KeyPressDelegate != null)) {
-                this.m_KeyPressDelegate.Invoke(a);
+                this.m_KeyPressDelegate.Invoke(keyAscii);
                 return;
             }
         }
 
-        public void KeyUp(short a, short b) {
+        public void KeyUp(short keyCode, short shift) {
             if ((this.m_KeyUpDelegate != null)) {
-                this.m_KeyUpDelegate.Invoke(a, b);
+                this.m_KeyUpDelegate.Invoke(keyCode, shift);
                 return;
             }
         }
@@ -254,23 +254,23 @@ namespace AdvGraphLib {
         /// The mouse events mix two shorts with two ints; the delegate must accept the same types,
         /// or the sink would not match the handler signature.
         /// </summary>
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short button, short shift, int x, int y) {
             if ((this.m_MouseDownDelegate != null)) {
-                this.m_MouseDownDelegate.Invoke(a, b, c, d);
+                this.m_MouseDownDelegate.Invoke(button, shift, x, y);
                 return;
             }
         }
 
-        public void MouseMove(short a, short b, int c, int d) {
+        public void MouseMove(short button, short shift, int x, int y) {
             if ((this.m_MouseMoveDelegate != null)) {
-                this.m_MouseMoveDelegate.Invoke(a, b, c, d);
+                this.m_MouseMoveDelegate.Invoke(button, shift, x, y);
                 return;
             }
         }
 
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short button, short shift, int x, int y) {
             if ((this.m_MouseUpDelegate != null)) {
-                this.m_MouseUpDelegate.Invoke(a, b, c, d);
+                this.m_MouseUpDelegate.Invoke(button, shift, x, y);
                 return;
             }
         }

@@ -47,64 +47,64 @@ namespace AdvGraphLib {
         public int m_dwCookie;
         
         /// <summary>
-        /// The ref arguments are handed on by reference, so anything the handler assigns to c or d
+        /// The ref arguments are handed on by reference, so anything the handler assigns to xPos or yPos
         /// is written back to the caller of this method.
         /// </summary>
-        public void MapAreaMouseDown(short a, short b, ref object c, ref object d) {
+        public void MapAreaMouseDown(short button, short shift, ref object xPos, ref object yPos) {
             if ((m_MapAreaMouseDownDelegate != null)) {
                 // The field is read once for the null check and again for the call. If another
                 // thread clears it between the two reads, the call throws NullReferenceException.
-                m_MapAreaMouseDownDelegate(a, b, ref c, ref d);
+                m_MapAreaMouseDownDelegate(button, shift, ref xPos, ref yPos);
                 return;
                 }
         }
         
-        public void MapAreaMouseUp(short a, short b, ref object c, ref object d) {
+        public void MapAreaMouseUp(short button, short shift, ref object xPos, ref object yPos) {
             if ((m_MapAreaMouseUpDelegate != null)) {
-                m_MapAreaMouseUpDelegate(a, b, ref c, ref d);
+                m_MapAreaMouseUpDelegate(button, shift, ref xPos, ref yPos);
                 return;
                 }
         }
         
-        public void MapAreaMouseMove(short a, short b, ref object c, ref object d) {
+        public void MapAreaMouseMove(short button, short shift, ref object xPos, ref object yPos) {
             if ((m_MapAreaMouseMoveDelegate != null)) {
-                m_MapAreaMouseMoveDelegate(a, b, ref c, ref d);
+                m_MapAreaMouseMoveDelegate(button, shift, ref xPos, ref yPos);
                 return;
                 }
         }
         
         /// <summary>
-        /// Same as the map-area methods, but with a third ref argument, e. It too is passed by
+        /// Same as the map-area methods, but with a third ref argument, zPos. It too is passed by
         /// reference to the handler.
         /// </summary>
-        public void MapMouseDown(short a, short b, ref object c, ref object d, ref object e) {
+        public void MapMouseDown(short button, short shift, ref object xPos, ref object yPos, ref object zPos) {
             if ((m_MapMouseDownDelegate != null)) {
-                m_MapMouseDownDelegate(a, b, ref c, ref d, ref e);
+                m_MapMouseDownDelegate(button, shift, ref xPos, ref yPos, ref zPos);
                 return;
                 }
         }
         
-        public void MapMouseUp(short a, short b, ref object c, ref object d, ref object e) {
+        public void MapMouseUp(short button, short shift, ref object xPos, ref object yPos, ref object zPos) {
             if ((m_MapMouseUpDelegate != null)) {
-                m_MapMouseUpDelegate(a, b, ref c, ref d, ref e);
+                m_MapMouseUpDelegate(button, shift, ref xPos, ref yPos, ref zPos);
                 return;
                 }
         }
         
-        public void MapMouseMove(short a, short b, ref object c, ref object d, ref object e) {
+        public void MapMouseMove(short button, short shift, ref object xPos, ref object yPos, ref object zPos) {
             if ((m_MapMouseMoveDelegate != null)) {
-                m_MapMouseMoveDelegate(a, b, ref c, ref d, ref e);
+                m_MapMouseMoveDelegate(button, shift, ref xPos, ref yPos, ref zPos);
                 return;
                 }
         }
         
         /// <summary>
-        /// Gets a short and a string and passes both to the handler as they are. Nothing checks b,
+        /// Gets a short and a string and passes both to the handler as they are. Nothing checks errorMessage,
         /// so a null string reaches the handler unchanged.
         /// </summary>
-        public void Error(short a, string b) {
+        public void Error(short errorCode, string errorMessage) {
             if ((m_ErrorDelegate != null)) {
-                m_ErrorDelegate(a, b);
+                m_ErrorDelegate(errorCode, errorMessage);
                 return;
                 }
         }
@@ -126,9 +126,9 @@ namespace AdvGraphLib {
                 }
         }
         
-        public void KeyDown(short a, short b) {
+        public void KeyDown(short keyCode, short shift) {
             if ((m_KeyDownDelegate != null)) {
-                m_KeyDownDelegate(a, b);
+                m_KeyDownDelegate(keyCode, shift);
                 return;
                 }
         }
@@ -136,16 +136,16 @@ namespace AdvGraphLib {
         /// <summary>
         /// Gets a single short, unlike KeyDown and KeyUp, which each get two.
         /// </summary>
-        public void KeyPress(short a) {
+        public void KeyPress(short keyAscii) {
             if ((m_KeyPressDelegate != null)) {
-                m_KeyPressDelegate(a);
+                m_KeyPressDelegate(keyAscii);
                 return;
                 }
         }
         
-        public void KeyUp(short a, short b) {
+        public void KeyUp(short keyCode, short shift) {
             if ((m_KeyUpDelegate != null)) {
-                m_KeyUpDelegate(a, b);
+                m_KeyUpDelegate(keyCode, shift);
                 return;
                 }
         }
@@ -154,23 +154,23 @@ namespace AdvGraphLib {
         /// Takes two shorts and two ints. Nothing here converts or checks the values before they
         /// reach the handler.
         /// </summary>
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short button, short shift, int x, int y) {
             if ((m_MouseDownDelegate != null)) {
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(button, shift, x, y);
                 return;
                 }
         }
         
-        public void MouseMove(short a, short b, int c, int d) {
+        public void MouseMove(short button, short shift, int x, int y) {
             if ((m_MouseMoveDelegate != null)) {
-                m_MouseMoveDelegate(a, b, c, d);
+                m_MouseMoveDelegate(button, shift, x, y);
                 return;
                 }
         }
         
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short button, short shift, int x, int y) {
             if ((m_MouseUpDelegate != null)) {
-                m_MouseUpDelegate(a, b, c, d);
+                m_MouseUpDelegate(button, shift, x, y);
                 return;
                 }
         }
