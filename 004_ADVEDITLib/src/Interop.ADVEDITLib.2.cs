@@ -206,7 +206,7 @@ namespace ADVEDITLib
 			// throws a COMException if the container offers no connection point for this interface
 			// ID.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			// Created together with the connection point, so both are either set or null at the
 			// same time.
 			this.m_aEventSinkHelpers = new ArrayList();

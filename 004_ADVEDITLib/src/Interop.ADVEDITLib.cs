@@ -833,11 +833,11 @@ namespace ADVEDITLib
             IConnectionPoint point = null;
             // The interface ID the connection point is looked up by. Each helper passed to Advise
             // must implement the event interface this ID names.
-            Guid gUID = new Guid("8DACA956-B910-436C-A21D-12F50D7FC9CF");
+            Guid riid = new Guid("8DACA956-B910-436C-A21D-12F50D7FC9CF");
             // A failing HRESULT here surfaces as an exception. In that case both fields keep their
             // previous null values and the add_ call advises nothing.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
+            this.m_ConnectionPoint = point;
             // A new empty list is created each time the connection is re-established. Helpers from
             // an earlier connection were already dropped when the list was nulled.
             this.m_aEventSinkHelpers = new ArrayList();
