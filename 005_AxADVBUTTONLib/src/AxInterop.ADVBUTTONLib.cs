@@ -133,7 +133,7 @@ namespace AxADVBUTTONLib
 
                 // The component exchanges fonts as OLE IFontDisp. AxHost converts them to and from
                 // System.Drawing.Font on each get and set, so each read returns a new conversion.
-                return (System.Drawing.Font)AxHost.GetFontFromIFont(ocx.Font);
+                return AxHost.GetFontFromIFont(ocx.Font);
             }
             set
             {
@@ -651,8 +651,7 @@ namespace AxADVBUTTONLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_Images", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ADVBUTTONLib.AdvImage retVal = ocx.get_Images(varIndex);
-            return retVal;
+            return ocx.get_Images(varIndex);
         }
 
         /// <summary>
