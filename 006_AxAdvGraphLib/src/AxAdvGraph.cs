@@ -570,7 +570,7 @@ namespace AxAdvGraphLib
                 }
                 // Converts the control's OLE font into a System.Drawing.Font. The setter converts
                 // in the other direction before assigning.
-                return ((System.Drawing.Font)(GetFontFromIFont(this.ocx.Font)));
+                return GetFontFromIFont(this.ocx.Font);
             }
             set
             {
@@ -935,11 +935,10 @@ namespace AxAdvGraphLib
             System.Reflection.MethodInfo targetMethodInfo;
             // The control method takes three arguments. The two omitted ones are passed as Missing
             // so that the control applies its own defaults.
-            object[] paramArray1 = new object[3];
-            paramArray1[0] = yData;
-            paramArray1[1] = System.Reflection.Missing.Value;
-            paramArray1[2] = System.Reflection.Missing.Value;
-            paramArray = paramArray1;
+            paramArray = new object[3];
+            paramArray[0] = yData;
+            paramArray[1] = System.Reflection.Missing.Value;
+            paramArray[2] = System.Reflection.Missing.Value;
             if ((this.ocx == null))
             {
                 throw new AxHost.InvalidActiveXStateException("ChartY", AxHost.ActiveXInvokeKind.MethodInvoke);
@@ -996,10 +995,9 @@ namespace AxAdvGraphLib
             System.Type targetType;
             System.Reflection.MethodInfo targetMethodInfo;
             // Passes Missing for the per-row flag so that the control uses its default.
-            object[] paramArray1 = new object[2];
-            paramArray1[0] = xyData;
-            paramArray1[1] = System.Reflection.Missing.Value;
-            paramArray = paramArray1;
+            paramArray = new object[2];
+            paramArray[0] = xyData;
+            paramArray[1] = System.Reflection.Missing.Value;
             if ((this.ocx == null))
             {
                 throw new AxHost.InvalidActiveXStateException("ChartXY", AxHost.ActiveXInvokeKind.MethodInvoke);
@@ -1027,11 +1025,10 @@ namespace AxAdvGraphLib
             System.Reflection.MethodInfo targetMethodInfo;
             // Only the per-row flag is omitted here, and both data arguments are copied back after
             // the call.
-            object[] paramArray1 = new object[3];
-            paramArray1[0] = xData;
-            paramArray1[1] = yData;
-            paramArray1[2] = System.Reflection.Missing.Value;
-            paramArray = paramArray1;
+            paramArray = new object[3];
+            paramArray[0] = xData;
+            paramArray[1] = yData;
+            paramArray[2] = System.Reflection.Missing.Value;
             if ((this.ocx == null))
             {
                 throw new AxHost.InvalidActiveXStateException("ChartXvsY", AxHost.ActiveXInvokeKind.MethodInvoke);
@@ -1129,12 +1126,11 @@ namespace AxAdvGraphLib
             System.Reflection.MethodInfo targetMethodInfo;
             // The control's PlotY takes four arguments, so the last three are passed as Missing to
             // get the control's defaults.
-            object[] paramArray1 = new object[4];
-            paramArray1[0] = yData;
-            paramArray1[1] = System.Reflection.Missing.Value;
-            paramArray1[2] = System.Reflection.Missing.Value;
-            paramArray1[3] = System.Reflection.Missing.Value;
-            paramArray = paramArray1;
+            paramArray = new object[4];
+            paramArray[0] = yData;
+            paramArray[1] = System.Reflection.Missing.Value;
+            paramArray[2] = System.Reflection.Missing.Value;
+            paramArray[3] = System.Reflection.Missing.Value;
             if ((this.ocx == null))
             {
                 throw new AxHost.InvalidActiveXStateException("PlotY", AxHost.ActiveXInvokeKind.MethodInvoke);
@@ -1160,10 +1156,9 @@ namespace AxAdvGraphLib
             System.Type targetType;
             System.Reflection.MethodInfo targetMethodInfo;
             // Only the per-row flag is omitted, and xyData is copied back after the invoke.
-            object[] paramArray1 = new object[2];
-            paramArray1[0] = xyData;
-            paramArray1[1] = System.Reflection.Missing.Value;
-            paramArray = paramArray1;
+            paramArray = new object[2];
+            paramArray[0] = xyData;
+            paramArray[1] = System.Reflection.Missing.Value;
             if ((this.ocx == null))
             {
                 throw new AxHost.InvalidActiveXStateException("PlotXY", AxHost.ActiveXInvokeKind.MethodInvoke);
@@ -1190,11 +1185,10 @@ namespace AxAdvGraphLib
             System.Reflection.MethodInfo targetMethodInfo;
             // The per-row flag is passed as Missing, and both arrays are copied back from the
             // argument array.
-            object[] paramArray1 = new object[3];
-            paramArray1[0] = xData;
-            paramArray1[1] = yData;
-            paramArray1[2] = System.Reflection.Missing.Value;
-            paramArray = paramArray1;
+            paramArray = new object[3];
+            paramArray[0] = xData;
+            paramArray[1] = yData;
+            paramArray[2] = System.Reflection.Missing.Value;
             if ((this.ocx == null))
             {
                 throw new AxHost.InvalidActiveXStateException("PlotXvsY", AxHost.ActiveXInvokeKind.MethodInvoke);
