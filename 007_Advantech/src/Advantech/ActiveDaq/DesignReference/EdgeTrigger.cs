@@ -11,13 +11,13 @@ namespace Advantech.ActiveDaq.DesignReference
     /// <remarks>
     /// <para>The dataArray parameter is a two-dimension array, the first dimension of it is channel and the second dimension of it is time.</para>
     /// </remarks>
-    public delegate void MessageHandle0(float[][] dataArray, int channelCount, int dataCountForEachChannel);
+    public delegate void DataRecordReadyHandler(float[][] dataArray, int channelCount, int dataCountForEachChannel);
 
     /// <summary>
     /// Delegate declaration for getting auto set trigger level notification.
     /// </summary>
     /// <param name="triggerLevel">Indicates the trigger level.</param>
-    public delegate void MessageHandle1(float triggerLevel);
+    public delegate void TriggerLevelAutoSetHandler(float triggerLevel);
 
     /// <summary>
     /// Provides members for edge triggering.
@@ -364,12 +364,12 @@ namespace Advantech.ActiveDaq.DesignReference
         /// <summary>
         /// Occurs when the wave data been captured.
         /// </summary>
-        public event MessageHandle0 DataRecordReady;
+        public event DataRecordReadyHandler DataRecordReady;
 
         /// <summary>
         /// Occurs when calculate out the trigger level in the mode of set-to-be-half.
         /// </summary>
-        public event MessageHandle1 TriggerLevelAutoSet;
+        public event TriggerLevelAutoSetHandler TriggerLevelAutoSet;
 
         /// <summary>
         /// Holdoff is cleared, not reloaded, so a restart can trigger right away.

@@ -34,8 +34,8 @@ namespace Advantech.ActiveDaq.DesignReference
             InitializeComponent();
 
             m_edgeTrigger = new EdgeTrigger();
-            m_edgeTrigger.DataRecordReady += new Advantech.ActiveDaq.DesignReference.MessageHandle0(HandleDataReturnedByTrigger);
-            m_edgeTrigger.TriggerLevelAutoSet += new Advantech.ActiveDaq.DesignReference.MessageHandle1(UpdateTriggerLevel);
+            m_edgeTrigger.DataRecordReady += new Advantech.ActiveDaq.DesignReference.DataRecordReadyHandler(HandleDataReturnedByTrigger);
+            m_edgeTrigger.TriggerLevelAutoSet += new Advantech.ActiveDaq.DesignReference.TriggerLevelAutoSetHandler(UpdateTriggerLevel);
 
             m_autoMeasurement = new AutoMeasure[4];
             for (int i = 0; i < 4; i++)
