@@ -329,7 +329,7 @@ namespace Advantech.ActiveDaq.DesignReference
 
                 if (StateType.DetectingTriggerCondition == m_operationState)
                 {
-                    DetectTriggerContion(aiData, dataCount, ref storeIndex);
+                    DetectTriggerCondition(aiData, dataCount, ref storeIndex);
                     // No trigger in this block means all data was consumed into the pretrigger
                     // ring; wait for the next call.
                     if (StateType.SortingPretriggerBuffer != m_operationState)
@@ -441,7 +441,7 @@ namespace Advantech.ActiveDaq.DesignReference
             }
         }
 
-        private void DetectTriggerContion(float[] signalSequence, int dataCount, ref int startIndex)
+        private void DetectTriggerCondition(float[] signalSequence, int dataCount, ref int startIndex)
         {
             int w_lastIndex = 0;
             //to detect the source channel at least
@@ -451,7 +451,7 @@ namespace Advantech.ActiveDaq.DesignReference
                 DecreaseHoldoffCount(1);
                 // Only one edge helper can return true, since each rejects the edge type it does
                 // not handle.
-                if (DetectRisingEdge(signalSequence[w_lastIndex + m_triggerSource]) || DetectFallinglEdge(signalSequence[w_lastIndex + m_triggerSource]))
+                if (DetectRisingEdge(signalSequence[w_lastIndex + m_triggerSource]) || DetectFallingEdge(signalSequence[w_lastIndex + m_triggerSource]))
                 {
                     ResetHoldoffCount();
                     m_isForceTrigger = false;
@@ -511,7 +511,7 @@ namespace Advantech.ActiveDaq.DesignReference
             }
         }
 
-        private bool DetectFallinglEdge(float data)
+        private bool DetectFallingEdge(float data)
         {
             if (m_triggerEdge != EdgeType.Falling)
                     return false;

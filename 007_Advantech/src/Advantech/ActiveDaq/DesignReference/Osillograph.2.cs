@@ -185,7 +185,7 @@ namespace Advantech.ActiveDaq.DesignReference
             PlotChannelsLevelLine();
             PlotTriggerLevelLine();
             ShowHorizPositionValue();
-            ShowHoriziontalScale();
+            ShowHorizontalScale();
             ShowChannelsScale();
             ShowTriggerSetting();
         }
@@ -635,7 +635,7 @@ namespace Advantech.ActiveDaq.DesignReference
         ///     method
         ///     display horizontal scale
         /// </summary>
-        private void ShowHoriziontalScale()
+        private void ShowHorizontalScale()
         {
             txtMainScale.Text = "M " + ConvertPhysicalDataToString(m_secondPerGrid, PhysicalDataType.TimeInterval);
         }
@@ -672,7 +672,7 @@ namespace Advantech.ActiveDaq.DesignReference
         /// </summary>
         /// <param name="currentScale">the current scale</param>
         /// <param name="isIncrease">is increase</param>
-        private void SetHoriziontalScale(ref float currentScale, bool isIncrease)
+        private void SetHorizontalScale(ref float currentScale, bool isIncrease)
         {
             // Steps run from largest to smallest, and the search relies on that descending order.
             // m_handlingTime sits where a 0.1 step would be, so its value changes one entry of the
@@ -718,7 +718,7 @@ namespace Advantech.ActiveDaq.DesignReference
         /// <param name="currentScale">the current scale</param>
         /// <param name="isCoarse">is coarse</param>
         /// <param name="isIncrease">is increase</param>
-        private void SetlVerticalScale(ref float currentScale, bool isCoarse, bool isIncrease)
+        private void SetVerticalScale(ref float currentScale, bool isCoarse, bool isIncrease)
         {
             // Vertical ladder in volts per division, again descending, with m_handlingTime in the
             // slot between 0.2 and 0.05.
@@ -1027,7 +1027,7 @@ namespace Advantech.ActiveDaq.DesignReference
 
                     for (int i = 0; i < axAdvAI1.ChannelScanCount; i++)
                     {
-                        PlotlSignalWaveform(graph.Plots.Item(i), m_bufferForChannels[i], m_xFirst, m_xIncrease);
+                        PlotSignalWaveform(graph.Plots.Item(i), m_bufferForChannels[i], m_xFirst, m_xIncrease);
                     }
                     m_isWaveformClear = false;
                 }
@@ -1075,7 +1075,7 @@ namespace Advantech.ActiveDaq.DesignReference
 
                     for (int i = 0; i < axAdvAI1.ChannelScanCount; i++)
                     {
-                        PlotlSignalWaveform(graph.Plots.Item(i), m_bufferForChannels[i], m_xFirst, m_xIncrease);
+                        PlotSignalWaveform(graph.Plots.Item(i), m_bufferForChannels[i], m_xFirst, m_xIncrease);
                     }
                     m_isWaveformClear = false;
                 }

@@ -174,7 +174,7 @@ namespace Advantech.ActiveDaq.DesignReference
             if (Math.Abs(axAdvAI1.DataSampleRate - dataSampleRate) > 10)
             {
                 m_secondPerGrid = m_dataCountForEachChannel * axAdvAI1.ChannelScanCount / (float)(10d * axAdvAI1.DataSampleRate);
-                this.ShowHoriziontalScale();
+                this.ShowHorizontalScale();
                 // Re-applying the current center clamps it to the -4 to +6 grid window of the new
                 // time base.
                 this.SetHorizPositionValue(m_valueOfXAxisCenter, ref m_valueOfXAxisCenter);
@@ -1088,7 +1088,7 @@ namespace Advantech.ActiveDaq.DesignReference
                 isNeedMoveStepBy2 = true;
             }
 
-            SetlVerticalScale(ref m_verticalScale[0], isNeedMoveStepBy2, isPlus);
+            SetVerticalScale(ref m_verticalScale[0], isNeedMoveStepBy2, isPlus);
             this.ShowChannelsScale();
             this.UpdateYAxes();
             this.RestartFaiByTimer();
@@ -1120,7 +1120,7 @@ namespace Advantech.ActiveDaq.DesignReference
                 isNeedMoveStepBy2 = true;
             }
 
-            SetlVerticalScale(ref m_verticalScale[1], isNeedMoveStepBy2, isPlus);
+            SetVerticalScale(ref m_verticalScale[1], isNeedMoveStepBy2, isPlus);
             ShowChannelsScale();
             this.UpdateYAxes();
             this.RestartFaiByTimer();
@@ -1154,7 +1154,7 @@ namespace Advantech.ActiveDaq.DesignReference
                 isNeedMoveStepBy2 = true;
             }
 
-            SetlVerticalScale(ref m_verticalScale[2], isNeedMoveStepBy2, isPlus);
+            SetVerticalScale(ref m_verticalScale[2], isNeedMoveStepBy2, isPlus);
             this.ShowChannelsScale();
             this.UpdateYAxes();
             this.RestartFaiByTimer();
@@ -1186,7 +1186,7 @@ namespace Advantech.ActiveDaq.DesignReference
                 isNeedMoveStepBy2 = true;
             }
 
-            SetlVerticalScale(ref m_verticalScale[3], isNeedMoveStepBy2, isPlus);
+            SetVerticalScale(ref m_verticalScale[3], isNeedMoveStepBy2, isPlus);
             this.ShowChannelsScale();
             this.UpdateYAxes();
             this.RestartFaiByTimer();
@@ -1270,7 +1270,7 @@ namespace Advantech.ActiveDaq.DesignReference
             {
                 m_bufferForChannels[channelNumber][channelIndex] = factor * m_bufferForChannels[channelNumber][channelIndex];
             }
-            this.PlotlSignalWaveform(graph.Plots.Item(channelNumber), m_bufferForChannels[channelNumber], m_xFirst, m_xIncrease);
+            this.PlotSignalWaveform(graph.Plots.Item(channelNumber), m_bufferForChannels[channelNumber], m_xFirst, m_xIncrease);
         }
         /// <summary>
         /// channel0 probe magnification is changed

@@ -130,13 +130,13 @@ namespace Advantech.ActiveDaq.DesignReference
             // the other way. Only the direction counts, not the distance.
             if (e.NewValue < e.OldValue)
             {
-                this.SetHoriziontalScale(ref this.m_secondPerGrid, true);
+                this.SetHorizontalScale(ref this.m_secondPerGrid, true);
             }
             else
             {
-                this.SetHoriziontalScale(ref this.m_secondPerGrid, false);
+                this.SetHorizontalScale(ref this.m_secondPerGrid, false);
             }
-            this.ShowHoriziontalScale();
+            this.ShowHorizontalScale();
             // The current centre is passed back in so that it can be re-limited against the new
             // seconds-per-grid.
             this.SetHorizPositionValue(this.m_valueOfXAxisCenter, ref this.m_valueOfXAxisCenter);
@@ -831,7 +831,7 @@ namespace Advantech.ActiveDaq.DesignReference
             UpdateCursorPositionInformation();
         }
         
-        private void PlotlSignalWaveform(AdvGraphLib.IAdvPlot plot, float[] dataArray, float xFirst, float xIncrease)
+        private void PlotSignalWaveform(AdvGraphLib.IAdvPlot plot, float[] dataArray, float xFirst, float xIncrease)
         {
             object array = null;
             object obj = null;
