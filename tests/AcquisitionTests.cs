@@ -78,7 +78,7 @@ namespace OsillographTests
                 {
                     w.Choose("listTriggerSource", 3);
                     w.Choose("listTriggerModel", 1);
-                    w.Scroll("scrollTrigggerLevel", 6);
+                    w.Scroll("scrollTriggerLevel", 6);
                     Assert.Equal("300 mv", w.Text("txtTriggerLevel"));
                     w.Press("btnRunOrStop", true);
                     Window.Pump(1500);
@@ -111,7 +111,7 @@ namespace OsillographTests
                     double[] ch1 = w.NextRecord(1);
                     Assert.True(ch1[1240] > 0 && ch1[1260] < 0, "CH1 falls through the level at the trigger position");
 
-                    w.Scroll("scrollTrigggerLevel", 3);
+                    w.Scroll("scrollTriggerLevel", 3);
                     Assert.Equal("150 mv", w.Text("txtTriggerLevel"));
                     Assert.Equal(0.15, w.Y(9).Single(), 4);
                     Assert.Equal(0.15, Convert.ToDouble(w.Graph.Cursors.Item(2).YPosition), 4);
@@ -122,7 +122,7 @@ namespace OsillographTests
 
                     w.Find<RadioButton>("radioHoldoffTime").Checked = true;
                     Assert.True(w.Find<ScrollBar>("scrollHoldoffTime").Visible);
-                    Assert.False(w.Find<ScrollBar>("scrollTrigggerLevel").Visible);
+                    Assert.False(w.Find<ScrollBar>("scrollTriggerLevel").Visible);
                     Assert.Equal(Color.FromArgb(0, 255, 0).ToArgb(), w.Find<AxADVEDITLib.AxAdvLED>("ledAdvance").LEDBackColor.ToArgb());
                     w.Scroll("scrollHoldoffTime", 2);
                     Assert.Equal("2 ms", w.Text("txtHoldoff"));
@@ -249,7 +249,7 @@ namespace OsillographTests
                     w.Find<TextBox>("txtAutoTriggerTimeFactor").Text = "1000";
                     w.Click("btnAutoTime");
                     w.Choose("listTriggerSource", 3);
-                    w.Scroll("scrollTrigggerLevel", 6);
+                    w.Scroll("scrollTriggerLevel", 6);
                     w.Press("btnRunOrStop", true);
                     Window.Pump(2000);
                     Assert.Empty(w.Y(0));

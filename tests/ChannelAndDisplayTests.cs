@@ -92,7 +92,7 @@ namespace OsillographTests
             {
                 using (Window w = new Window(Card))
                 {
-                    w.Scroll("scrollTrigggerLevel", 3);
+                    w.Scroll("scrollTriggerLevel", 3);
                     w.Press("btnRunOrStop", true);
                     double peak = w.NextRecord().Max();
                     w.Choose("listProbeForCH0", 1);

@@ -22,7 +22,7 @@ namespace Advantech.ActiveDaq.DesignReference
         /// 0.1 s × 15 × 1000 = 1500 ms.
         /// </summary>
         private float m_autoTimeFactor = 15;                           //auto trigger model factor   handling time = ( data count / sample rate ) * autoTimeFactor * 1000 (unit:ms)
-        private int m_sentivityFactor = 3;                             //the sentivity factor, valid range 0-4;
+        private int m_sensitivityFactor = 3;                             //the sensitivity factor, valid range 0-4;
         private bool m_isWaveformClear = true;
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace Advantech.ActiveDaq.DesignReference
         ///     method
         ///     form close
         /// </summary>
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void Osillograph_FormClosing(object sender, FormClosingEventArgs e)
         {
             StopAi(50);
         }
@@ -196,8 +196,8 @@ namespace Advantech.ActiveDaq.DesignReference
         /// </summary>
         private void InitAdvanceSetting()
         {
-            m_sentivityFactor = 3;
-            txtSensitivityFactor.Text = ((int)m_sentivityFactor).ToString();
+            m_sensitivityFactor = 3;
+            txtSensitivityFactor.Text = ((int)m_sensitivityFactor).ToString();
 
             // Both radios are cleared before the default is set, so a CheckedChanged event always
             // fires, even when the default was already checked.
@@ -233,7 +233,7 @@ namespace Advantech.ActiveDaq.DesignReference
             scrollHorizPos.Value = 300000000;
             scrollSecPerDiv.Value = 300000000;
 
-            scrollTrigggerLevel.Value = 300000000;
+            scrollTriggerLevel.Value = 300000000;
             scrollHoldoffTime.Value = 300000000;
         }
 
@@ -506,7 +506,7 @@ namespace Advantech.ActiveDaq.DesignReference
                 graph.Plots.Item(i).Clear();
                 Array.Clear(m_bufferForChannels[i], 0, m_bufferForChannels[i].Length);
             }
-            m_isMeassurementValid = false;
+            m_isMeasurementValid = false;
             m_isWaveformClear = true;
         }
 
@@ -560,7 +560,7 @@ namespace Advantech.ActiveDaq.DesignReference
                     }
                 }
             }
-            m_isMeassurementValid = false;
+            m_isMeasurementValid = false;
         }
 
         /// <summary>

@@ -206,7 +206,7 @@ namespace Advantech.ActiveDaq.DesignReference
             m_edgeTrigger.AutoTriggerTime = m_autoTimeFactor * m_secondPerGrid;
             m_edgeTrigger.HoldoffTime = m_holdoffTime;
             // Trigger sensitivity is a whole number of LSBs of the trigger source channel.
-            m_edgeTrigger.Sensitivity = m_sentivityFactor * m_lsbList[m_triggerSource];
+            m_edgeTrigger.Sensitivity = m_sensitivityFactor * m_lsbList[m_triggerSource];
             m_edgeTrigger.TriggerLevel = m_triggerLevel;
 
             //set the feature parameters of the AutoMeasurement object
@@ -215,7 +215,7 @@ namespace Advantech.ActiveDaq.DesignReference
                 m_autoMeasurement[channelNoInScanList].AcquisitionPeriod = 1.0f * (float)axAdvAI1.ChannelScanCount / (float)axAdvAI1.DataSampleRate;
                 // Measurement sensitivity includes the probe factor, so it stays in the same units
                 // as the magnified data.
-                m_autoMeasurement[channelNoInScanList].Sensitivity = m_lsbList[channelNoInScanList] * m_sentivityFactor * Math.Abs(m_magnification[channelNoInScanList]);
+                m_autoMeasurement[channelNoInScanList].Sensitivity = m_lsbList[channelNoInScanList] * m_sensitivityFactor * Math.Abs(m_magnification[channelNoInScanList]);
             }
 
             //start the ai acquisition
@@ -341,7 +341,7 @@ namespace Advantech.ActiveDaq.DesignReference
                 m_autoMeasureResult[channelInScanList][4] = m_autoMeasurement[channelInScanList].Frequency;
                 m_autoMeasureResult[channelInScanList][5] = m_autoMeasurement[channelInScanList].Period;
             }
-            m_isMeassurementValid = true;
+            m_isMeasurementValid = true;
         }
         /// <summary>
         /// Display the measured data
@@ -362,7 +362,7 @@ namespace Advantech.ActiveDaq.DesignReference
                     {
                         autoMeasureList[valueLabelNumber].Text = "Close";
                     }
-                    else if (m_isMeassurementValid == false)
+                    else if (m_isMeasurementValid == false)
                     {
                         // Results made invalid by a setting change show "????" until the next
                         // MeasureSignal.
@@ -394,7 +394,7 @@ namespace Advantech.ActiveDaq.DesignReference
         {
             if ((btnRunOrStop.Value == true) || (btnSingleTrigger.Value == true))
             {
-                m_isMeassurementValid = false;
+                m_isMeasurementValid = false;
             }
         }
         #endregion
@@ -621,13 +621,13 @@ namespace Advantech.ActiveDaq.DesignReference
             {
                 this.TurnOnLed(ledAdvance);
                 scrollHoldoffTime.Visible = true;
-                scrollTrigggerLevel.Visible = false;
+                scrollTriggerLevel.Visible = false;
             }
             else
             {
                 this.TurnOffLed(ledAdvance);
                 scrollHoldoffTime.Visible = false;
-                scrollTrigggerLevel.Visible = true;
+                scrollTriggerLevel.Visible = true;
             }
         }
         /// <summary>
@@ -936,7 +936,7 @@ namespace Advantech.ActiveDaq.DesignReference
         /// <summary>
         /// Change the position of channel0 
         /// </summary>
-        private void scrollChannel0Position_scroll(System.Object sender, System.Windows.Forms.ScrollEventArgs e)
+        private void scrollChannel0Position_Scroll(System.Object sender, System.Windows.Forms.ScrollEventArgs e)
         {
             float changeBasicUnit = 0;
 

@@ -347,7 +347,7 @@ namespace Advantech.ActiveDaq.DesignReference
             this.m_edgeTrigger.TriggerSource = this.m_triggerSource;
             // Sensitivity is scaled by the LSB of the new source channel, so it has to be updated
             // whenever the source changes.
-            this.m_edgeTrigger.Sensitivity = this.m_lsbList[(int)this.m_triggerSource] * (float)this.m_sentivityFactor;
+            this.m_edgeTrigger.Sensitivity = this.m_lsbList[(int)this.m_triggerSource] * (float)this.m_sensitivityFactor;
         }
         
         private void listTriggerEdge_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -381,7 +381,7 @@ namespace Advantech.ActiveDaq.DesignReference
             this.m_isForceTrigger = true;
         }
 
-        private void scrollTrigggerLevel_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e)
+        private void scrollTriggerLevel_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e)
         {
             bool isIncrease = false;
             if (e.NewValue == e.OldValue)

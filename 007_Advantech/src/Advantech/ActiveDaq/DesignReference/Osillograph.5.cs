@@ -179,26 +179,26 @@ namespace Advantech.ActiveDaq.DesignReference
         {
             try
             { 
-                int intSentivityFactor = 0;
+                int intSensitivityFactor = 0;
                 bool boolRet = false;
-                boolRet = int.TryParse(txtSensitivityFactor.Text, out intSentivityFactor);
+                boolRet = int.TryParse(txtSensitivityFactor.Text, out intSensitivityFactor);
                 // Half of the full scale code range; for example, a Resolution of 12 gives 1 << 11
                 // = 2048.
                 int maxValue = 1 << (axAdvAI1.Resolution - 1);
-                if (!boolRet || intSentivityFactor < 0 || intSentivityFactor > maxValue)
+                if (!boolRet || intSensitivityFactor < 0 || intSensitivityFactor > maxValue)
                 {
                     System.Windows.Forms.MessageBox.Show("Input error!\n" + "The input value must be an integer between 0 and " + maxValue.ToString());
                     // The text box goes back to the stored factor, so the box and the field always
                     // match after a rejected entry.
-                    txtSensitivityFactor.Text = m_sentivityFactor.ToString();
+                    txtSensitivityFactor.Text = m_sensitivityFactor.ToString();
                     return;
                 }
-                m_sentivityFactor = intSentivityFactor;
+                m_sensitivityFactor = intSensitivityFactor;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                txtSensitivityFactor.Text = m_sentivityFactor.ToString();
+                txtSensitivityFactor.Text = m_sensitivityFactor.ToString();
                 return;
             }
         }

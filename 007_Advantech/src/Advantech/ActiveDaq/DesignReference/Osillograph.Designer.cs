@@ -268,7 +268,7 @@ namespace Advantech.ActiveDaq.DesignReference
             this.scrollSecPerDiv = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
             this.label102 = new System.Windows.Forms.Label();
             this.groupTriggerPanel = new System.Windows.Forms.GroupBox();
-            this.scrollTrigggerLevel = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
+            this.scrollTriggerLevel = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
             this.scrollHoldoffTime = new Advantech.ActiveDaq.DesignReference.VerticalScrollBar();
             this.ledAdvance = new AxADVEDITLib.AxAdvLED();
             this.label106 = new System.Windows.Forms.Label();
@@ -2704,7 +2704,7 @@ namespace Advantech.ActiveDaq.DesignReference
             this.scrollChannel0Position.Name = "scrollChannel0Position";
             this.scrollChannel0Position.Size = new System.Drawing.Size(18, 64);
             this.scrollChannel0Position.TabIndex = 1;
-            this.scrollChannel0Position.Scroll += new System.Windows.Forms.ScrollEventHandler(this.scrollChannel0Position_scroll);
+            this.scrollChannel0Position.Scroll += new System.Windows.Forms.ScrollEventHandler(this.scrollChannel0Position_Scroll);
             // 
             // scrollChannel0Scale
             // 
@@ -2993,7 +2993,7 @@ namespace Advantech.ActiveDaq.DesignReference
             // 
             // groupTriggerPanel
             // 
-            this.groupTriggerPanel.Controls.Add(this.scrollTrigggerLevel);
+            this.groupTriggerPanel.Controls.Add(this.scrollTriggerLevel);
             this.groupTriggerPanel.Controls.Add(this.scrollHoldoffTime);
             this.groupTriggerPanel.Controls.Add(this.ledAdvance);
             this.groupTriggerPanel.Controls.Add(this.label106);
@@ -3008,15 +3008,15 @@ namespace Advantech.ActiveDaq.DesignReference
             this.groupTriggerPanel.TabIndex = 4;
             this.groupTriggerPanel.Text = "Trigger";
             // 
-            // scrollTrigggerLevel
+            // scrollTriggerLevel
             // 
-            this.scrollTrigggerLevel.LargeChange = 1;
-            this.scrollTrigggerLevel.Maximum = 600000000;
-            this.scrollTrigggerLevel.Location = new System.Drawing.Point(8, 16);
-            this.scrollTrigggerLevel.Name = "scrollTrigggerLevel";
-            this.scrollTrigggerLevel.Size = new System.Drawing.Size(18, 72);
-            this.scrollTrigggerLevel.TabIndex = 0;
-            this.scrollTrigggerLevel.Scroll += new System.Windows.Forms.ScrollEventHandler(this.scrollTrigggerLevel_Scroll);
+            this.scrollTriggerLevel.LargeChange = 1;
+            this.scrollTriggerLevel.Maximum = 600000000;
+            this.scrollTriggerLevel.Location = new System.Drawing.Point(8, 16);
+            this.scrollTriggerLevel.Name = "scrollTriggerLevel";
+            this.scrollTriggerLevel.Size = new System.Drawing.Size(18, 72);
+            this.scrollTriggerLevel.TabIndex = 0;
+            this.scrollTriggerLevel.Scroll += new System.Windows.Forms.ScrollEventHandler(this.scrollTriggerLevel_Scroll);
             // 
             // scrollHoldoffTime
             // 
@@ -3391,7 +3391,7 @@ namespace Advantech.ActiveDaq.DesignReference
             this.Name = "Osillograph";
             this.Text = "Oscillograph";
             this.Load += new System.EventHandler(this.Osillograph_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Osillograph_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.graph)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.axAdvAI1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnRunOrStop)).EndInit();

@@ -272,7 +272,7 @@ namespace Advantech.ActiveDaq.DesignReference
         private VScrollBar scrollChannel1Scale;
         private HScrollBar scrollHorizPos;
         private VScrollBar scrollSecPerDiv;
-        private VScrollBar scrollTrigggerLevel;
+        private VScrollBar scrollTriggerLevel;
         private VScrollBar scrollChannel0Position;
         private VScrollBar scrollChannel1Position;
         private VScrollBar scrollChannel2Position;
@@ -424,14 +424,14 @@ namespace Advantech.ActiveDaq.DesignReference
         private int[] m_autoMeasureType;
         /// <summary>
         /// Result buffers per measurement slot. They should be read only while
-        /// m_isMeassurementValid is true.
+        /// m_isMeasurementValid is true.
         /// </summary>
         private float[][] m_autoMeasureResult;
         /// <summary>
         /// Marks whether the stored results match the current data. It defaults to false, so
         /// nothing counts as valid before the first update.
         /// </summary>
-        private bool m_isMeassurementValid;
+        private bool m_isMeasurementValid;
 
         /// <summary>
         /// Channel index that the cursors read from.
