@@ -130,7 +130,7 @@ namespace Advantech.ActiveDaq.DesignReference
         /// <summary>
         /// Performs the automatic measurement.
         /// </summary>
-        /// <param name="signSequence">Indicates the signal data</param>
+        /// <param name="signalSequence">Indicates the signal data</param>
         /// <param name="dataCount">Indicates the data count. This data count must be an even number.</param>
         /// <returns>Indicates whether the period is calculated.<see cref="System.Int32"/></returns>
         /// <remarks>
@@ -141,21 +141,21 @@ namespace Advantech.ActiveDaq.DesignReference
         /// <para>When AutoMeasure class performs the automatic measurement, it will find the square wave within input data and calculate the period of the square wave.
         /// If the noise sensitivity been set greater than the amplitude of the input signal, the AutoMeasure class cann't find the square wave and the return value of the period is -1.</para>
         /// </remarks>
-        public int CalculateParameters(float[] signSequence, int dataCount)
+        public int CalculateParameters(float[] signalSequence, int dataCount)
         {
             int result = 0;
             // Only the first dataCount samples are used; the array may be longer.
-            if (signSequence == null || dataCount <= 0 || signSequence.Length < dataCount)
+            if (signalSequence == null || dataCount <= 0 || signalSequence.Length < dataCount)
                 throw new ArgumentException();
 
             // Max, min and mean are always updated, even when the period cannot be found
             // afterwards.
-            FindMaxMinMeanValue(signSequence, dataCount, out m_maxValue, out m_minValue, out m_meanValue);
+            FindMaxMinMeanValue(signalSequence, dataCount, out m_maxValue, out m_minValue, out m_meanValue);
             m_peakToPeakValue = m_maxValue - m_minValue;
 
             // The threshold is the midpoint of the extremes, e.g. max 5 and min -1 give 2, with a
             // dead band of plus or minus the sensitivity.
-            result = CalculatePeriod(signSequence, dataCount, m_maxValue, m_minValue, (m_minValue+m_maxValue)/2, m_sensitivity, m_acquisitionPeriod, out m_period);
+            result = CalculatePeriod(signalSequence, dataCount, m_maxValue, m_minValue, (m_minValue+m_maxValue)/2, m_sensitivity, m_acquisitionPeriod, out m_period);
             if (result != 0)
             {
                 m_period = -1;

@@ -425,14 +425,14 @@ namespace Advantech.ActiveDaq.DesignReference
             
             // Copies only up to the pretrigger size in interleaved samples, e.g. 1250 frames times
             // 4 channels gives 5000 values.
-            int cout = Math.Min(m_pretriggerCount * m_channelCount - m_writeIndex, dataCount - startIndex);
-            if (cout > 0)
+            int count = Math.Min(m_pretriggerCount * m_channelCount - m_writeIndex, dataCount - startIndex);
+            if (count > 0)
             {
-                Array.Copy(signalSequence, startIndex, m_bufferForTrigger, m_writeIndex, cout);
-                m_writeIndex += cout;
-                startIndex += cout;
+                Array.Copy(signalSequence, startIndex, m_bufferForTrigger, m_writeIndex, count);
+                m_writeIndex += count;
+                startIndex += count;
                 // Time spent filling the pretrigger counts against holdoff, measured in frames.
-                DecreaseHoldoffCount(cout / m_channelCount);
+                DecreaseHoldoffCount(count / m_channelCount);
             }
 
             if (m_writeIndex == m_pretriggerCount * m_channelCount)
@@ -443,15 +443,15 @@ namespace Advantech.ActiveDaq.DesignReference
 
         private void DetectTriggerCondition(float[] signalSequence, int dataCount, ref int startIndex)
         {
-            int w_lastIndex = 0;
+            int lastIndex = 0;
             //to detect the source channel at least
-            for (w_lastIndex = startIndex; w_lastIndex <= dataCount - m_channelCount; w_lastIndex += m_channelCount)
+            for (lastIndex = startIndex; lastIndex <= dataCount - m_channelCount; lastIndex += m_channelCount)
             {
                 DecreaseAutoTriggerCount(1);
                 DecreaseHoldoffCount(1);
                 // Only one edge helper can return true, since each rejects the edge type it does
                 // not handle.
-                if (DetectRisingEdge(signalSequence[w_lastIndex + m_triggerSource]) || DetectFallingEdge(signalSequence[w_lastIndex + m_triggerSource]))
+                if (DetectRisingEdge(signalSequence[lastIndex + m_triggerSource]) || DetectFallingEdge(signalSequence[lastIndex + m_triggerSource]))
                 {
                     ResetHoldoffCount();
                     m_isForceTrigger = false;
@@ -476,7 +476,7 @@ namespace Advantech.ActiveDaq.DesignReference
 
             // The scanned frames, including the trigger frame, go into the ring so the pretrigger
             // ends at the trigger point.
-            UpdatePretriggerBuffer(signalSequence, w_lastIndex, ref startIndex);
+            UpdatePretriggerBuffer(signalSequence, lastIndex, ref startIndex);
         }
 
         private bool DetectRisingEdge(float data)
