@@ -8,7 +8,7 @@ namespace Advantech.ActiveDaq.DesignReference
         private void listProbeForCH3_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             System.Windows.Forms.ComboBox comboBox = (System.Windows.Forms.ComboBox)sender;
-            float num = (float)this.m_magnification[3];
+            float oldValue = this.m_magnification[3];
             // The probe list index selects a power-of-ten factor (index 2 gives 100), and the
             // current sign is kept so the inversion setting survives.
             this.m_magnification[3] = (int)((float)System.Math.Sign(this.m_magnification[3])*(float)System.Math.Pow(10.0, (double)comboBox.SelectedIndex));
@@ -20,7 +20,7 @@ namespace Advantech.ActiveDaq.DesignReference
             // The old factor is captured before the change, so the waveform already drawn is
             // rescaled by the ratio of new to old. Inversion flips the sign, which gives a ratio
             // of -1.
-            this.ChangeChannelWaveForm(3, (float)this.m_magnification[3]/num);
+            this.ChangeChannelWaveForm(3, (float)this.m_magnification[3] / oldValue);
         }
         
         /// <summary>
@@ -30,7 +30,7 @@ namespace Advantech.ActiveDaq.DesignReference
         private void listInvertForCH3_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             System.Windows.Forms.ComboBox comboBox = (System.Windows.Forms.ComboBox)sender;
-            float num = (float)this.m_magnification[3];
+            float oldValue = this.m_magnification[3];
             if (comboBox.SelectedIndex == 0)
             {
                 this.m_magnification[3] = System.Math.Abs(this.m_magnification[3]);
@@ -44,13 +44,13 @@ namespace Advantech.ActiveDaq.DesignReference
             this.PlotTriggerLevelLine();
             this.ShowChannelsScale();
             this.UpdateYAxes();
-            this.ChangeChannelWaveForm(3, (float)this.m_magnification[3] / num);
+            this.ChangeChannelWaveForm(3, (float)this.m_magnification[3] / oldValue);
         }
         
         private void listInvertForCH2_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             System.Windows.Forms.ComboBox comboBox = (System.Windows.Forms.ComboBox)sender;
-            float num = (float)this.m_magnification[2];
+            float oldValue = this.m_magnification[2];
             if (comboBox.SelectedIndex == 0)
             {
                 this.m_magnification[2] = System.Math.Abs(this.m_magnification[2]);
@@ -64,13 +64,13 @@ namespace Advantech.ActiveDaq.DesignReference
             this.PlotTriggerLevelLine();
             this.ShowChannelsScale();
             this.UpdateYAxes();
-            this.ChangeChannelWaveForm(2, (float)this.m_magnification[2] / num);
+            this.ChangeChannelWaveForm(2, (float)this.m_magnification[2] / oldValue);
         }
         
         private void listInvertForCH1_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             System.Windows.Forms.ComboBox comboBox = (System.Windows.Forms.ComboBox)sender;
-            float num = (float)this.m_magnification[1];
+            float oldValue = this.m_magnification[1];
             if (comboBox.SelectedIndex == 0)
             {
                 this.m_magnification[1] = System.Math.Abs(this.m_magnification[1]);
@@ -84,13 +84,13 @@ namespace Advantech.ActiveDaq.DesignReference
             this.PlotTriggerLevelLine();
             this.ShowChannelsScale();
             this.UpdateYAxes();
-            this.ChangeChannelWaveForm(1, (float)this.m_magnification[1] / num);
+            this.ChangeChannelWaveForm(1, (float)this.m_magnification[1] / oldValue);
         }
         
         private void listInvertForCH0_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             System.Windows.Forms.ComboBox comboBox = (System.Windows.Forms.ComboBox)sender;
-            float num = (float)this.m_magnification[0];
+            float oldValue = this.m_magnification[0];
             if (comboBox.SelectedIndex == 0)
             {
                 this.m_magnification[0] = System.Math.Abs(this.m_magnification[0]);
@@ -104,7 +104,7 @@ namespace Advantech.ActiveDaq.DesignReference
             this.PlotTriggerLevelLine();
             this.ShowChannelsScale();
             this.UpdateYAxes();
-            this.ChangeChannelWaveForm(0, (float)this.m_magnification[0] / num);
+            this.ChangeChannelWaveForm(0, (float)this.m_magnification[0] / oldValue);
         }
         
         private void btnSetTo0_Click(object sender, System.EventArgs e)
@@ -180,11 +180,11 @@ namespace Advantech.ActiveDaq.DesignReference
         /// </summary>
         private string ConvertPhysicalDataToString(float physicalData, PhysicalDataType dataType)
         {
-            float num = 0f;
-            float num2 = 0f;
-            string text = null;
-            bool flag = false;
-            float[] array = new float[]
+            float value = 0f;
+            float magnitude = 0f;
+            string unit = null;
+            bool isCarried = false;
+            float[] thresholds = new float[]
             {
                 1E-06f,
                 1E-05f,
@@ -206,7 +206,7 @@ namespace Advantech.ActiveDaq.DesignReference
             // Each divisor pairs with the threshold at the same index. After scaling by 10000 and
             // rounding, the divisor leaves the number inside one prefix decade, e.g. 0.0025
             // against threshold 0.01 gives 2500, and 2500 / 1000 gives 2.5.
-            int[] array2 = new int[]
+            int[] divisors = new int[]
             {
                 10000,
                 1000,
@@ -231,105 +231,105 @@ namespace Advantech.ActiveDaq.DesignReference
             {
                 return "????";
             }
-            num2 = (float)System.Math.Abs(physicalData);
-            if (num2 < 5E-11f)
+            magnitude = (float)System.Math.Abs(physicalData);
+            if (magnitude < 5E-11f)
             {
                 return "0";
             }
             // The first threshold that is greater than the magnitude picks the scaling. If no
             // threshold is greater, the loop reaches the last index and the value is reported as
             // too large.
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < thresholds.Length; i++)
             {
-                if (num2 < array[i])
+                if (magnitude < thresholds[i])
                 {
                     // Rounding is away from zero (adding 0.5 times the sign) before truncating to
                     // int, so negative values round the same way as positive ones.
-                    num = (int)(physicalData * 10000f / array[i] + 0.5f * (float)System.Math.Sign(physicalData));
-                    num /= (float)array2[i];
+                    value = (int)(physicalData * 10000f / thresholds[i] + 0.5f * (float)System.Math.Sign(physicalData));
+                    value /= (float)divisors[i];
                     // When rounding carries the result up to 1000, it is shown as 1 in the next
-                    // larger prefix, and the flag moves the prefix up one step below. For example,
+                    // larger prefix, and the isCarried moves the prefix up one step below. For example,
                     // 0.0009999 rounds to 1000 u and is shown as 1 m.
-                    if (num < 1000f)
+                    if (value < 1000f)
                     {
                         break;
                     }
-                    flag = true;
-                    num = 1f;
+                    isCarried = true;
+                    value = 1f;
                     break;
                 }
-                else if (i == array.Length - 1)
+                else if (i == thresholds.Length - 1)
                 {
                     return "very large";
                 }
             }
-            // The prefix is chosen from the unrounded magnitude, and the flag moves it up one step
+            // The prefix is chosen from the unrounded magnitude, and the isCarried moves it up one step
             // when rounding reached 1000.
-            if (num2 < 0.001f)
+            if (magnitude < 0.001f)
             {
-                if (flag)
+                if (isCarried)
                 {
-                    text = "m";
+                    unit = "m";
                 }
                 else
                 {
-                    text = "u";
+                    unit = "u";
                 }
             }
-            else if (num2 < 1f)
+            else if (magnitude < 1f)
             {
-                if (flag)
+                if (isCarried)
                 {
-                    text = "";
+                    unit = "";
                 }
                 else
                 {
-                    text = "m";
+                    unit = "m";
                 }
             }
-            else if (num2 < 1000f)
+            else if (magnitude < 1000f)
             {
-                if (flag)
+                if (isCarried)
                 {
-                    text = "K";
+                    unit = "K";
                 }
                 else
                 {
-                    text = "";
+                    unit = "";
                 }
             }
-            else if (num2 < 1000000f)
+            else if (magnitude < 1000000f)
             {
-                if (flag)
+                if (isCarried)
                 {
-                    text = "M";
+                    unit = "M";
                 }
                 else
                 {
-                    text = "K";
+                    unit = "K";
                 }
             }
-            else if (flag)
+            else if (isCarried)
             {
-                text = "G";
+                unit = "G";
             }
             else
             {
-                text = "M";
+                unit = "M";
             }
             if (dataType == PhysicalDataType.Voltage)
             {
-                text += "v";
+                unit += "v";
             }
             else if (dataType == PhysicalDataType.Time || dataType == PhysicalDataType.TimeInterval)
             {
-                text += "s";
+                unit += "s";
             }
             else
             {
-                text += "Hz";
+                unit += "Hz";
             }
-            return num.ToString() + " " + text;
+            return value.ToString() + " " + unit;
         }
         
         private void listTriggerSource_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -347,7 +347,7 @@ namespace Advantech.ActiveDaq.DesignReference
             this.m_edgeTrigger.TriggerSource = this.m_triggerSource;
             // Sensitivity is scaled by the LSB of the new source channel, so it has to be updated
             // whenever the source changes.
-            this.m_edgeTrigger.Sensitivity = this.m_lsbList[(int)this.m_triggerSource] * (float)this.m_sensitivityFactor;
+            this.m_edgeTrigger.Sensitivity = this.m_lsbList[this.m_triggerSource] * (float)this.m_sensitivityFactor;
         }
         
         private void listTriggerEdge_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -411,48 +411,48 @@ namespace Advantech.ActiveDaq.DesignReference
         /// </summary>
         private void SetTriggerLevel(bool isIncrease)
         {
-            float num = 0f;
+            float newLevel = 0f;
             
             if (isIncrease)
             {
-                num = this.m_triggerLevel + this.m_verticalScale[(int)this.m_triggerSource] / 20f;
-                if ((float)System.Math.Abs(num) < this.m_verticalScale[(int)this.m_triggerSource] / 40f)
+                newLevel = this.m_triggerLevel + this.m_verticalScale[this.m_triggerSource] / 20f;
+                if (System.Math.Abs(newLevel) < this.m_verticalScale[this.m_triggerSource] / 40f)
                 {
-                    num = 0f;
+                    newLevel = 0f;
                 }
                 // Crossing from negative to positive stops at zero, so the user always lands
                 // exactly on 0 volts.
-                if ((double)this.m_triggerLevel < 0.0 && (double)num > 0.0)
+                if (this.m_triggerLevel < 0f && newLevel > 0f)
                 {
                     this.m_triggerLevel = 0f;
                 }
                 else
                 {
-                    this.m_triggerLevel = num;
+                    this.m_triggerLevel = newLevel;
                 }
             }
             else
             {
-                num = this.m_triggerLevel - this.m_verticalScale[(int)this.m_triggerSource] / 20f;
-                if ((float)System.Math.Abs(num) < this.m_verticalScale[(int)this.m_triggerSource] / 40f)
+                newLevel = this.m_triggerLevel - this.m_verticalScale[this.m_triggerSource] / 20f;
+                if (System.Math.Abs(newLevel) < this.m_verticalScale[this.m_triggerSource] / 40f)
                 {
-                    num = 0f;
+                    newLevel = 0f;
                 }
-                if ((double)this.m_triggerLevel > 0.0 && (double)num < 0.0)
+                if (this.m_triggerLevel > 0f && newLevel < 0f)
                 {
                     this.m_triggerLevel = 0f;
                 }
                 else
                 {
-                    this.m_triggerLevel = num;
+                    this.m_triggerLevel = newLevel;
                 }
             }
-            if ((double)this.m_triggerLevel >= 15.0)
+            if (this.m_triggerLevel >= 15f)
             {
                 this.m_triggerLevel = 15f;
                 return;
             }
-            if ((double)this.m_triggerLevel <= -15.0)
+            if (this.m_triggerLevel <= -15f)
             {
                 this.m_triggerLevel = -15f;
             }
@@ -545,11 +545,11 @@ namespace Advantech.ActiveDaq.DesignReference
             // Y axes are normally drawn inverted. For a negatively magnified (inverted) source
             // this view shows the axis non-inverted, and TurnOffTriggerView sets it back to
             // inverted.
-            if (this.m_magnification[(int)this.m_triggerSource]<0)
+            if (this.m_magnification[this.m_triggerSource]<0)
             {
-                this.graph.Axes.Item(2 + (int)this.m_triggerSource).Inverted = false;
+                this.graph.Axes.Item(2 + this.m_triggerSource).Inverted = false;
             }
-            this.graph.Plots.Item((int)this.m_triggerSource).Visible= true;
+            this.graph.Plots.Item(this.m_triggerSource).Visible= true;
             this.graph.Plots.Item(9).Visible= false;
             this.graph.Cursors.Item(2).Visible= true;
         }
@@ -574,7 +574,7 @@ namespace Advantech.ActiveDaq.DesignReference
             btnForceTrigger.Enabled = true;
             btnRunOrStop.Enabled = true;
             btnSingleTrigger.Enabled = true;
-            this.graph.Axes.Item(2 + (int)this.m_triggerSource).Inverted = true;
+            this.graph.Axes.Item(2 + this.m_triggerSource).Inverted = true;
             this.graph.Plots.Item(0).Visible= this.btnChannel0.Value;
             this.graph.Plots.Item(1).Visible= this.btnChannel1.Value;
             if (this.axAdvAI1.ChannelScanCount == 4)
@@ -617,16 +617,16 @@ namespace Advantech.ActiveDaq.DesignReference
         
         /// <summary>
         /// Moves a cursor 10 samples, limited to the range 0 to the per-channel data count. The
-        /// sample offset is then mapped linearly onto the current axis range. Style 1 is a
-        /// horizontal cursor on the cursor source's Y axis, and style 0 is a vertical cursor on the
-        /// time axis.
+        /// sample offset is then mapped linearly onto the current axis range. The MajorY style is
+        /// a horizontal cursor on the cursor source's Y axis, and the MajorX style a vertical cursor
+        /// on the time axis.
         /// </summary>
         private void ChangeCursorPosition(int cursorNumber, bool isIncrease)
         {
-            string text = null;
-            string text2 = null;
-            float num = 0f;
-            float num2 = 0f;
+            string maxText = null;
+            string minText = null;
+            float max = 0f;
+            float min = 0f;
             if (isIncrease)
             {
                 this.m_cursorOffset[cursorNumber] += 10;
@@ -643,25 +643,25 @@ namespace Advantech.ActiveDaq.DesignReference
             {
                 this.m_cursorOffset[cursorNumber] = 0;
             }
-            switch ((int)this.graph.Cursors.Item(cursorNumber).CrosshairsStyle)
+            switch (this.graph.Cursors.Item(cursorNumber).CrosshairsStyle)
             {
-                case 1:
+                case AdvGraphLib.AdvCrosshairsStyle.advCrosshairsMajorY:
                 {
-                    text = this.graph.Axes.Item(2 + this.m_cursorSource).Maximum.ToString();
-                    text2 = this.graph.Axes.Item(2 + this.m_cursorSource).Minimum.ToString();
+                    maxText = this.graph.Axes.Item(2 + this.m_cursorSource).Maximum.ToString();
+                    minText = this.graph.Axes.Item(2 + this.m_cursorSource).Minimum.ToString();
                     // Axis limits come back as objects, so they are converted through strings. If
                     // parsing fails the value stays 0.
-                    float.TryParse(text, out num);
-                    float.TryParse(text2, out num2);
-                    this.graph.Cursors.Item(cursorNumber).YPosition = num2 + (num - num2) * (float)this.m_cursorOffset[cursorNumber] / (float)m_dataCountForEachChannel;
+                    float.TryParse(maxText, out max);
+                    float.TryParse(minText, out min);
+                    this.graph.Cursors.Item(cursorNumber).YPosition = min + (max - min) * (float)this.m_cursorOffset[cursorNumber] / (float)m_dataCountForEachChannel;
                 }
                 break;
-                case 0:
-                    text = this.graph.Axes.Item(0).Maximum.ToString();
-                    text2 = this.graph.Axes.Item(0).Minimum.ToString();
-                    float.TryParse(text, out num);
-                    float.TryParse(text2, out num2);
-                    this.graph.Cursors.Item(cursorNumber).XPosition = num2 + (num - num2) * (float)this.m_cursorOffset[cursorNumber] / (float)m_dataCountForEachChannel;
+                case AdvGraphLib.AdvCrosshairsStyle.advCrosshairsMajorX:
+                    maxText = this.graph.Axes.Item(0).Maximum.ToString();
+                    minText = this.graph.Axes.Item(0).Minimum.ToString();
+                    float.TryParse(maxText, out max);
+                    float.TryParse(minText, out min);
+                    this.graph.Cursors.Item(cursorNumber).XPosition = min + (max - min) * (float)this.m_cursorOffset[cursorNumber] / (float)m_dataCountForEachChannel;
                     break;
             }
         }
@@ -672,10 +672,10 @@ namespace Advantech.ActiveDaq.DesignReference
         /// </summary>
         private void KeepCursorsPosition()
         {
-            string text = null;
-            string text2 = null;
-            float num = 0f;
-            float num2 = 0f;
+            string maxText = null;
+            string minText = null;
+            float max = 0f;
+            float min = 0f;
             for (int i = 0; i < 2; i++)
             {
                 if (this.m_cursorOffset[i] > m_dataCountForEachChannel)
@@ -687,23 +687,23 @@ namespace Advantech.ActiveDaq.DesignReference
                     this.m_cursorOffset[i] = 0;
                 }
             }
-            switch ((int)this.graph.Cursors.Item(0).CrosshairsStyle)
+            switch (this.graph.Cursors.Item(0).CrosshairsStyle)
             {
-                case 1:
-                    text = this.graph.Axes.Item(2 + this.m_cursorSource).Maximum.ToString();
-                    text2 = this.graph.Axes.Item(2 + this.m_cursorSource).Minimum.ToString();
-                    float.TryParse(text, out num);
-                    float.TryParse(text2, out num2);
-                    this.graph.Cursors.Item(0).YPosition = num2 + (num - num2) * (float)this.m_cursorOffset[0] / (float)m_dataCountForEachChannel;
-                    this.graph.Cursors.Item(1).YPosition = num2 + (num - num2) * (float)this.m_cursorOffset[1] / (float)m_dataCountForEachChannel;
+                case AdvGraphLib.AdvCrosshairsStyle.advCrosshairsMajorY:
+                    maxText = this.graph.Axes.Item(2 + this.m_cursorSource).Maximum.ToString();
+                    minText = this.graph.Axes.Item(2 + this.m_cursorSource).Minimum.ToString();
+                    float.TryParse(maxText, out max);
+                    float.TryParse(minText, out min);
+                    this.graph.Cursors.Item(0).YPosition = min + (max - min) * (float)this.m_cursorOffset[0] / (float)m_dataCountForEachChannel;
+                    this.graph.Cursors.Item(1).YPosition = min + (max - min) * (float)this.m_cursorOffset[1] / (float)m_dataCountForEachChannel;
                     break;
-                case 0:
-                    text = this.graph.Axes.Item(0).Maximum.ToString();
-                    text2 = this.graph.Axes.Item(0).Minimum.ToString();
-                    float.TryParse(text, out num);
-                    float.TryParse(text2, out num2);
-                    this.graph.Cursors.Item(0).XPosition = num2 + (num - num2) * (float)this.m_cursorOffset[0] / (float)m_dataCountForEachChannel;
-                    this.graph.Cursors.Item(1).XPosition = num2 + (num - num2) * (float)this.m_cursorOffset[1] / (float)m_dataCountForEachChannel;
+                case AdvGraphLib.AdvCrosshairsStyle.advCrosshairsMajorX:
+                    maxText = this.graph.Axes.Item(0).Maximum.ToString();
+                    minText = this.graph.Axes.Item(0).Minimum.ToString();
+                    float.TryParse(maxText, out max);
+                    float.TryParse(minText, out min);
+                    this.graph.Cursors.Item(0).XPosition = min + (max - min) * (float)this.m_cursorOffset[0] / (float)m_dataCountForEachChannel;
+                    this.graph.Cursors.Item(1).XPosition = min + (max - min) * (float)this.m_cursorOffset[1] / (float)m_dataCountForEachChannel;
                     break;
             }
         }
@@ -918,7 +918,7 @@ namespace Advantech.ActiveDaq.DesignReference
             // The level is stored before the probe factor. It is multiplied by the signed
             // magnification so the line sits on the displayed trace, e.g. level 0.5 with a x10
             // probe is drawn at 5.
-            array2[0] = this.m_triggerLevel * (float)this.m_magnification[(int)this.m_triggerSource];
+            array2[0] = this.m_triggerLevel * (float)this.m_magnification[this.m_triggerSource];
             text = this.graph.Axes.Item(0).Maximum.ToString();
             float.TryParse(text, out array[0]);
             this.graph.Plots.Item(9).PlotXvsY(ref obj, ref obj2);
