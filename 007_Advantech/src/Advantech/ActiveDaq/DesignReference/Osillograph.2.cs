@@ -675,16 +675,14 @@ namespace Advantech.ActiveDaq.DesignReference
         private void SetHorizontalScale(ref float currentScale, bool isIncrease)
         {
             // Steps run from largest to smallest, and the search relies on that descending order.
-            // m_handlingTime sits where a 0.1 step would be, so its value changes one entry of the
-            // ladder.
-            float[] scaleStep = {5F, 2.5F, 1F, 0.5F, 0.25F, m_handlingTime, 
+            float[] scaleStep = {5F, 2.5F, 1F, 0.5F, 0.25F, 0.1F, 
                                     0.050F, 0.025F, 0.010F, 0.005F, 0.0025F, 0.001F, 0.0005F, 0.00025F, 0.0001F, 0.00005F, 0.000025F, 0.00001F};
             int maxIndex = scaleStep.Length;
 
             if (isIncrease)
             {
                 // Increase walks from the smallest step upward and takes the first step larger
-                // than the current scale. At 0.05 it becomes m_handlingTime; at the top (5)
+                // than the current scale. At 0.05 it becomes 0.1; at the top (5)
                 // nothing is larger, so the scale stays put.
                 for (int i = (maxIndex - 1); i >= 0; i--)
                 {
@@ -720,9 +718,8 @@ namespace Advantech.ActiveDaq.DesignReference
         /// <param name="isIncrease">is increase</param>
         private void SetVerticalScale(ref float currentScale, bool isCoarse, bool isIncrease)
         {
-            // Vertical ladder in volts per division, again descending, with m_handlingTime in the
-            // slot between 0.2 and 0.05.
-            float[] scaleStep = { 5F, 2F, 1F, 0.5F, 0.2F, m_handlingTime, 
+            // Vertical ladder in volts per division, again descending.
+            float[] scaleStep = { 5F, 2F, 1F, 0.5F, 0.2F, 0.1F, 
                                      0.050F, 0.020F, 0.010F, 0.005F, 0.0020F, 0.001F, 0.0005F};
             
             if (isCoarse)
@@ -775,7 +772,7 @@ namespace Advantech.ActiveDaq.DesignReference
                     {
                         currentScale += 0.004F;
                     }
-                    else if (currentScale > m_handlingTime || Math.Abs(currentScale - m_handlingTime) < float.Epsilon)
+                    else if (currentScale > 0.1F || Math.Abs(currentScale - 0.1F) < float.Epsilon)
                     {
                         currentScale += 0.002F;
                     }
@@ -835,7 +832,7 @@ namespace Advantech.ActiveDaq.DesignReference
                     {
                         currentScale -= 0.0004F;
                     }
-                    else if (currentScale < m_handlingTime || Math.Abs(currentScale - m_handlingTime) < float.Epsilon)
+                    else if (currentScale < 0.1F || Math.Abs(currentScale - 0.1F) < float.Epsilon)
                     {
                         currentScale -= 0.001F;
                     }
@@ -893,9 +890,9 @@ namespace Advantech.ActiveDaq.DesignReference
             {
                 currentScale = 0.2F;
             }
-            else if (Math.Abs(currentScale - m_handlingTime) < 0.00005F)
+            else if (Math.Abs(currentScale - 0.1F) < 0.00005F)
             {
-                currentScale = m_handlingTime;
+                currentScale = 0.1F;
             }
             else if (Math.Abs(currentScale - 0.05F) < 0.000005F)
             {
@@ -987,7 +984,7 @@ namespace Advantech.ActiveDaq.DesignReference
                 btnSingleTrigger.Value = false;
 
                 timerForStartingFai.Enabled = false;
-                timerForStartingFai.Interval = m_timerCount;
+                timerForStartingFai.Interval = m_timerInterval;
             }
         }
 
@@ -1045,7 +1042,7 @@ namespace Advantech.ActiveDaq.DesignReference
                 btnRunOrStop.Value = false;
 
                 timerForStartingFai.Enabled = false;
-                timerForStartingFai.Interval = m_timerCount;
+                timerForStartingFai.Interval = m_timerInterval;
             }
         }
 
@@ -1093,7 +1090,7 @@ namespace Advantech.ActiveDaq.DesignReference
                 btnRunOrStop.Value = false;
 
                 timerForStartingFai.Enabled = false;
-                timerForStartingFai.Interval = m_timerCount;
+                timerForStartingFai.Interval = m_timerInterval;
             }
         }
 
@@ -1103,7 +1100,7 @@ namespace Advantech.ActiveDaq.DesignReference
             btnRunOrStop.Value = false;
 
             timerForStartingFai.Enabled = false;
-            timerForStartingFai.Interval = m_timerCount;
+            timerForStartingFai.Interval = m_timerInterval;
 
             // Clearing the device number marks the card as gone; the title and device name read
             // after this reflect that state.

@@ -22,7 +22,7 @@ namespace Advantech.ActiveDaq.DesignReference
             try
             {
                 timerForStartingFai.Enabled = false;
-                timerForStartingFai.Interval = m_timerCount;
+                timerForStartingFai.Interval = m_timerInterval;
 
                 // Pressing Run while Single is down only releases Single. The release path of the
                 // Single handler returns early while Run is down, so the acquisition already
@@ -92,7 +92,7 @@ namespace Advantech.ActiveDaq.DesignReference
             try
             {
                 timerForStartingFai.Enabled = false;
-                timerForStartingFai.Interval = m_timerCount;
+                timerForStartingFai.Interval = m_timerInterval;
 
                 if (e.value == true)
                 {
@@ -259,7 +259,7 @@ namespace Advantech.ActiveDaq.DesignReference
         private void RestartFaiByTimer()
         {
             timerForStartingFai.Enabled = false;
-            timerForStartingFai.Interval = m_timerCount;
+            timerForStartingFai.Interval = m_timerInterval;
 
             if ((btnSingleTrigger.Value == true) || (btnRunOrStop.Value == true))
             {
@@ -277,7 +277,7 @@ namespace Advantech.ActiveDaq.DesignReference
                 int val = 0;
                 // The timer is disabled first so each arming gives exactly one restart attempt.
                 timerForStartingFai.Enabled = false;
-                timerForStartingFai.Interval = m_timerCount;
+                timerForStartingFai.Interval = m_timerInterval;
 
 
                 // Both buttons may have been released while the timer was pending, and the card
@@ -308,7 +308,7 @@ namespace Advantech.ActiveDaq.DesignReference
             catch (Exception ex)
             {
                 timerForStartingFai.Enabled = false;
-                timerForStartingFai.Interval = m_timerCount;
+                timerForStartingFai.Interval = m_timerInterval;
                 if ((ex.Message == axAdvAI1.LastErrorMessage) && (6 == axAdvAI1.LastErrorCode))
                 {
                     System.Windows.Forms.MessageBox.Show(ex.Message + "\n\nPlease adjust the horizontal time base:\ndecreasing it will increase the sample rate,\nincreasing it will decrease the sample rate.");

@@ -15,15 +15,10 @@ namespace Advantech.ActiveDaq.DesignReference
         /// </summary>
         const int m_dataCountForEachChannel = 2500;
         /// <summary>
-        /// A float constant kept next to the sample count. Any value computed from it inherits
-        /// float precision rather than double.
+        /// Interval in milliseconds of timerForStartingFai, which starts the acquisition again
+        /// after a setting has stopped it.
         /// </summary>
-        const float m_handlingTime = 0.1f;
-        /// <summary>
-        /// An int constant. Its use is not visible in this file, so check each reference before
-        /// changing it.
-        /// </summary>
-        const int m_timerCount = 500;
+        const int m_timerInterval = 500;
 
         /// <summary>
         /// Designer-owned container for non-control components. It may stay null when the designer
