@@ -8,9 +8,9 @@ using Xunit;
 namespace OsillographTests
 {
     /// <summary>
-    /// Jobs 2-6, 11 and 18-20: acquisition and trigger as a user drives them, on a card whose
-    /// CH0 is a 10 Hz square of 2 V, CH1 a 10 Hz sine of 1 V, CH2 a 5 Hz triangle of 3 V about
-    /// 1 V and CH3 a 20 Hz sine of 0.2 V.
+    /// Acquisition, trigger, time base, Advance tab, card removal and closing as a user drives
+    /// them, on a card whose CH0 is a 10 Hz square of 2 V, CH1 a 10 Hz sine of 1 V, CH2 a 5 Hz
+    /// triangle of 3 V about 1 V and CH3 a 20 Hz sine of 0.2 V.
     /// </summary>
     public class AcquisitionTests
     {

@@ -7,9 +7,9 @@ using Xunit;
 namespace OsillographTests
 {
     /// <summary>
-    /// Jobs 7-10 and 12-17 as a user drives them, on a card whose CH0 is a 50 Hz square of 2 V,
-    /// CH1 a 10 Hz sine of 1 V, CH2 a 5 Hz triangle of 3 V, CH3 a 20 Hz sine of 0.5 V and CH4 a
-    /// 10 Hz sine of 4 V.
+    /// Channels, horizontal position, measure, cursors, display, menus and device tab as a user
+    /// drives them, on a card whose CH0 is a 50 Hz square of 2 V, CH1 a 10 Hz sine of 1 V, CH2 a
+    /// 5 Hz triangle of 3 V, CH3 a 20 Hz sine of 0.5 V and CH4 a 10 Hz sine of 4 V.
     /// </summary>
     public class ChannelAndDisplayTests
     {

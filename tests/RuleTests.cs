@@ -6,7 +6,7 @@ using Xunit;
 namespace OsillographTests
 {
     /// <summary>
-    /// The rules the channel, time base and measure jobs rest on, where no job test takes the path.
+    /// The rules the channel, time base and measure settings rest on, on paths the window tests do not take.
     /// </summary>
     public class RuleTests
     {
