@@ -212,13 +212,13 @@ namespace OsillographTests
             {
                 using (Window w = new Window(Card))
                 {
-                    w.Find<RadioButton>("radioDataCountCustomer").Checked = true;
+                    w.Find<RadioButton>("radioDataCountCustom").Checked = true;
                     w.Find<TextBox>("txtDataCount").Text = "0";
                     w.Click("btnDataCount");
                     Assert.Equal("Input error!\nThe input value must be an integer between 1 and 10000000.", w.Messages.Single());
                     Assert.True(w.Find<RadioButton>("radioDataCountDefault").Checked);
 
-                    w.Find<RadioButton>("radioDataCountCustomer").Checked = true;
+                    w.Find<RadioButton>("radioDataCountCustom").Checked = true;
                     w.Find<TextBox>("txtDataCount").Text = "1";
                     w.Click("btnDataCount");
                     w.Press("btnRunOrStop", true);

@@ -298,7 +298,7 @@ namespace Advantech.ActiveDaq.DesignReference
             this.label110 = new System.Windows.Forms.Label();
             this.groupDataCountPanel = new System.Windows.Forms.GroupBox();
             this.radioDataCountDefault = new System.Windows.Forms.RadioButton();
-            this.radioDataCountCustomer = new System.Windows.Forms.RadioButton();
+            this.radioDataCountCustom = new System.Windows.Forms.RadioButton();
             this.txtDataCount = new System.Windows.Forms.TextBox();
             this.btnDataCount = new System.Windows.Forms.Button();
             this.label111 = new System.Windows.Forms.Label();
@@ -3262,7 +3262,7 @@ namespace Advantech.ActiveDaq.DesignReference
             // groupDataCountPanel
             // 
             this.groupDataCountPanel.Controls.Add(this.radioDataCountDefault);
-            this.groupDataCountPanel.Controls.Add(this.radioDataCountCustomer);
+            this.groupDataCountPanel.Controls.Add(this.radioDataCountCustom);
             this.groupDataCountPanel.Controls.Add(this.txtDataCount);
             this.groupDataCountPanel.Controls.Add(this.btnDataCount);
             this.groupDataCountPanel.Controls.Add(this.label111);
@@ -3281,14 +3281,14 @@ namespace Advantech.ActiveDaq.DesignReference
             this.radioDataCountDefault.TabIndex = 0;
             this.radioDataCountDefault.Text = "Default: 0.1 s of samples";
             // 
-            // radioDataCountCustomer
+            // radioDataCountCustom
             // 
-            this.radioDataCountCustomer.Location = new System.Drawing.Point(8, 44);
-            this.radioDataCountCustomer.Name = "radioDataCountCustomer";
-            this.radioDataCountCustomer.Size = new System.Drawing.Size(140, 20);
-            this.radioDataCountCustomer.TabIndex = 1;
-            this.radioDataCountCustomer.Text = "Custom half count:";
-            this.radioDataCountCustomer.CheckedChanged += new System.EventHandler(this.radioDataCountCustomer_CheckedChanged);
+            this.radioDataCountCustom.Location = new System.Drawing.Point(8, 44);
+            this.radioDataCountCustom.Name = "radioDataCountCustom";
+            this.radioDataCountCustom.Size = new System.Drawing.Size(140, 20);
+            this.radioDataCountCustom.TabIndex = 1;
+            this.radioDataCountCustom.Text = "Custom half count:";
+            this.radioDataCountCustom.CheckedChanged += new System.EventHandler(this.radioDataCountCustom_CheckedChanged);
             // 
             // txtDataCount
             // 

@@ -202,7 +202,7 @@ namespace Advantech.ActiveDaq.DesignReference
             // Both radios are cleared before the default is set, so a CheckedChanged event always
             // fires, even when the default was already checked.
             radioDataCountDefault.Checked = false;
-            radioDataCountCustomer.Checked = false;
+            radioDataCountCustom.Checked = false;
             radioDataCountDefault.Checked = true;
 
             m_autoTimeFactor = 15;

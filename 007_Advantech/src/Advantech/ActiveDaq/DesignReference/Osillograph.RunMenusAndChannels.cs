@@ -220,7 +220,7 @@ namespace Advantech.ActiveDaq.DesignReference
 
             //start the ai acquisition
             //set the data count, it is the customer's data count or 1/10 of the sample rate
-            if (radioDataCountCustomer.Checked)
+            if (radioDataCountCustom.Checked)
             {
                 m_dataCount = 2 * m_halfOfDataCount;
             }
@@ -778,7 +778,7 @@ namespace Advantech.ActiveDaq.DesignReference
         }
 
         //Show wave data count setting
-        private void radioDataCountCustomer_CheckedChanged(object sender, System.EventArgs e)
+        private void radioDataCountCustom_CheckedChanged(object sender, System.EventArgs e)
         {
             RadioButton radio = (RadioButton)sender;
             btnDataCount.Enabled = radio.Checked;

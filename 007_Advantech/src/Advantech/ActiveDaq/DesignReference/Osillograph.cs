@@ -255,7 +255,7 @@ namespace Advantech.ActiveDaq.DesignReference
         private Button button3;
         private GroupBox groupDataCountPanel;
         private RadioButton radioDataCountDefault;
-        private RadioButton radioDataCountCustomer;
+        private RadioButton radioDataCountCustom;
         private TextBox txtDataCount;
         private Button btnDataCount;
         private Button btnSensitivity;
