@@ -83,11 +83,11 @@ namespace Advantech.ActiveDaq.DesignReference
             // is used as the device number.
             if (axAdvAI1.DeviceNumber == -1)
             {
-                int deviceCount = -1;
+                int firstDeviceNumber = -1;
                 int deviceNumber = -1;
                 string deviceName = null;
-                deviceCount = axAdvAI1.GetDeviceListFirst(ref deviceName);
-                if (deviceCount != -1)
+                firstDeviceNumber = axAdvAI1.GetDeviceListFirst(ref deviceName);
+                if (firstDeviceNumber != -1)
                 {
                     deviceNumber = axAdvAI1.GetDeviceListNext(ref deviceName);
                     if (deviceNumber != -1)
@@ -96,7 +96,7 @@ namespace Advantech.ActiveDaq.DesignReference
                     }
                     else
                     {
-                        axAdvAI1.DeviceNumber = deviceCount;
+                        axAdvAI1.DeviceNumber = firstDeviceNumber;
                     }
                 }
                 else

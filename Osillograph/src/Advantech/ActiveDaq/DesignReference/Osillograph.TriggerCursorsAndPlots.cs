@@ -711,32 +711,32 @@ namespace Advantech.ActiveDaq.DesignReference
         // It updates information about cursors, including the current position and the delta value between two cursors.
         private void UpdateCursorPositionInformation()
         {
-            string[] array = new string[2];
-            string[] array2 = new string[2];
-            float[] array3 = new float[2];
-            float[] array4 = new float[2];
+            string[] xTexts = new string[2];
+            string[] yTexts = new string[2];
+            float[] xPositions = new float[2];
+            float[] yPositions = new float[2];
             for (int i = 0; i < 2; i++)
             {
                 // Cursor positions are objects, so they are converted through strings before
                 // formatting.
-                array[i] = this.graph.Cursors.Item(i).XPosition.ToString();
-                array2[i] = this.graph.Cursors.Item(i).YPosition.ToString();
-                float.TryParse(array[i], out array3[i]);
-                float.TryParse(array2[i], out array4[i]);
+                xTexts[i] = this.graph.Cursors.Item(i).XPosition.ToString();
+                yTexts[i] = this.graph.Cursors.Item(i).YPosition.ToString();
+                float.TryParse(xTexts[i], out xPositions[i]);
+                float.TryParse(yTexts[i], out yPositions[i]);
             }
-            switch ((int)this.graph.Cursors.Item(0).CrosshairsStyle)
+            switch (this.graph.Cursors.Item(0).CrosshairsStyle)
             {
-                case 1:
-                    this.txtCursor0.Text = this.ConvertPhysicalDataToString(array4[0], PhysicalDataType.Voltage);
-                    this.txtCursor1.Text = this.ConvertPhysicalDataToString(array4[1], PhysicalDataType.Voltage);
+                case AdvGraphLib.AdvCrosshairsStyle.advCrosshairsMajorY:
+                    this.txtCursor0.Text = this.ConvertPhysicalDataToString(yPositions[0], PhysicalDataType.Voltage);
+                    this.txtCursor1.Text = this.ConvertPhysicalDataToString(yPositions[1], PhysicalDataType.Voltage);
                     // The delta is an absolute value, because the formatter treats negative
                     // intervals as invalid.
-                    this.txtCursorDelta.Text = this.ConvertPhysicalDataToString((float)System.Math.Abs(array4[1] - array4[0]), PhysicalDataType.Voltage);
+                    this.txtCursorDelta.Text = this.ConvertPhysicalDataToString(System.Math.Abs(yPositions[1] - yPositions[0]), PhysicalDataType.Voltage);
                     return;
-                case 0:
-                    this.txtCursor0.Text = this.ConvertPhysicalDataToString(array3[0], PhysicalDataType.Time);
-                    this.txtCursor1.Text = this.ConvertPhysicalDataToString(array3[1], PhysicalDataType.Time);
-                    this.txtCursorDelta.Text = this.ConvertPhysicalDataToString((float)System.Math.Abs(array3[1] - array3[0]), PhysicalDataType.TimeInterval);
+                case AdvGraphLib.AdvCrosshairsStyle.advCrosshairsMajorX:
+                    this.txtCursor0.Text = this.ConvertPhysicalDataToString(xPositions[0], PhysicalDataType.Time);
+                    this.txtCursor1.Text = this.ConvertPhysicalDataToString(xPositions[1], PhysicalDataType.Time);
+                    this.txtCursorDelta.Text = this.ConvertPhysicalDataToString(System.Math.Abs(xPositions[1] - xPositions[0]), PhysicalDataType.TimeInterval);
                     return;
                 default:
                     return;
@@ -782,11 +782,11 @@ namespace Advantech.ActiveDaq.DesignReference
             try
             {
                 int halfOfDataCount = 0;
-                bool flag = false;
-                flag = int.TryParse(txtDataCount.Text, out halfOfDataCount);
+                bool isInteger = false;
+                isInteger = int.TryParse(txtDataCount.Text, out halfOfDataCount);
                 // Only integers from 1 to 10000000 are accepted. Any other input falls back to the
                 // default data count option.
-                if (!flag || halfOfDataCount <= 0 || halfOfDataCount > 10000000)
+                if (!isInteger || halfOfDataCount <= 0 || halfOfDataCount > 10000000)
                 {
                     MessageBox.Show("Input error!\nThe input value must be an integer between 1 and 10000000.");
                     this.radioDataCountDefault.Checked = true;
@@ -833,96 +833,96 @@ namespace Advantech.ActiveDaq.DesignReference
         
         private void PlotSignalWaveform(AdvGraphLib.IAdvPlot plot, float[] dataArray, float xFirst, float xIncrease)
         {
-            object array = null;
-            object obj = null;
-            object obj2 = null;
-            array = dataArray;
-            obj = xIncrease;
-            obj2 = xFirst; //time from the signal begins.
-            plot.PlotY(ref array, ref obj2, ref obj);
+            object yData = null;
+            object xStep = null;
+            object xStart = null;
+            yData = dataArray;
+            xStep = xIncrease;
+            xStart = xFirst; //time from the signal begins.
+            plot.PlotY(ref yData, ref xStart, ref xStep);
         }
         
         private void PlotChannelsLevelLine()
         {
-            float[] array = new float[]
+            float[] xData = new float[]
             {
                 0f
             };
-            float[] array2 = new float[]
+            float[] yData = new float[]
             {
                 0f
             };
-            object obj = array;
-            object obj2 = array2;
-            string text = null;
-            array2[0] = 0f;
+            object xValues = xData;
+            object yValues = yData;
+            string limit = null;
+            yData[0] = 0f;
             for (int i = 0; i < 4; i++)
             {
-                text = this.graph.Axes.Item(0).Minimum.ToString();
-                float.TryParse(text, out array[0]);
-                this.graph.Plots.Item(5 + i).PlotXvsY(ref obj, ref obj2);
+                limit = this.graph.Axes.Item(0).Minimum.ToString();
+                float.TryParse(limit, out xData[0]);
+                this.graph.Plots.Item(5 + i).PlotXvsY(ref xValues, ref yValues);
             }
         }
         
         private void PlotGraphCenterPoint()
         {
-            float[] array = new float[]
+            float[] xData = new float[]
             {
                 0f
             };
-            float[] array2 = new float[]
+            float[] yData = new float[]
             {
                 0f
             };
-            object obj = array;
-            object obj2 = array2;
-            string text = null;
-            float num = 0f;
-            float num2 = 0f;
-            array2[0] = 0f;
-            text = this.graph.Axes.Item(0).Maximum.ToString();
-            float.TryParse(text, out num2);
-            text = this.graph.Axes.Item(0).Minimum.ToString();
-            float.TryParse(text, out num);
-            array[0] = ((float)num + (float)num2) / 2f;
-            this.graph.Plots.Item(10).PlotXvsY(ref obj, ref obj2);
+            object xValues = xData;
+            object yValues = yData;
+            string limit = null;
+            float min = 0f;
+            float max = 0f;
+            yData[0] = 0f;
+            limit = this.graph.Axes.Item(0).Maximum.ToString();
+            float.TryParse(limit, out max);
+            limit = this.graph.Axes.Item(0).Minimum.ToString();
+            float.TryParse(limit, out min);
+            xData[0] = (min + max) / 2f;
+            this.graph.Plots.Item(10).PlotXvsY(ref xValues, ref yValues);
         }
         
         private void PlotHorizPositionLine()
         {
-            float[] array = new float[]
+            float[] xData = new float[]
             {
                 0f
             };
-            float[] array2 = new float[]
+            float[] yData = new float[]
             {
                 0f
             };
-            object obj = array;
-            object obj2 = array2;
-            string text = null;
-            array[0] = 0f;
-            text = this.graph.Axes.Item(1).Maximum.ToString();
-            array2[0] = float.Parse(text);
-            this.graph.Plots.Item(4).PlotXvsY(ref obj, ref obj2);
+            object xValues = xData;
+            object yValues = yData;
+            string limit = null;
+            xData[0] = 0f;
+            limit = this.graph.Axes.Item(1).Maximum.ToString();
+            yData[0] = float.Parse(limit);
+            this.graph.Plots.Item(4).PlotXvsY(ref xValues, ref yValues);
             this.PlotChannelsLevelLine();
         }
         
         private void PlotTriggerLevelLine()
         {
-            float[] array = new float[1];
-            float[] array2 = new float[1];
-            object obj = array;
-            object obj2 = array2;
-            string text = null;
+            float[] xData = new float[1];
+            float[] yData = new float[1];
+            object xValues = xData;
+            object yValues = yData;
+            string limit = null;
             // The level is stored before the probe factor. It is multiplied by the signed
             // magnification so the line sits on the displayed trace, e.g. level 0.5 with a x10
             // probe is drawn at 5.
-            array2[0] = this.m_triggerLevel * (float)this.m_magnification[this.m_triggerSource];
-            text = this.graph.Axes.Item(0).Maximum.ToString();
-            float.TryParse(text, out array[0]);
-            this.graph.Plots.Item(9).PlotXvsY(ref obj, ref obj2);
-            this.graph.Cursors.Item(2).YPosition = (float)this.m_triggerLevel * this.m_magnification[this.m_triggerSource];
+            yData[0] = this.m_triggerLevel * (float)this.m_magnification[this.m_triggerSource];
+            limit = this.graph.Axes.Item(0).Maximum.ToString();
+            float.TryParse(limit, out xData[0]);
+            this.graph.Plots.Item(9).PlotXvsY(ref xValues, ref yValues);
+            this.graph.Cursors.Item(2).YPosition = this.m_triggerLevel * this.m_magnification[this.m_triggerSource];
         }
         
         /// <summary>
