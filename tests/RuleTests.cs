@@ -6,7 +6,8 @@ using Xunit;
 namespace OsillographTests
 {
     /// <summary>
-    /// The rules the channel, time base and measure settings rest on, on paths the window tests do not take.
+    /// The rules the channel, time base and measure settings rest on, on paths the window tests
+    /// do not take.
     /// </summary>
     public class RuleTests
     {

@@ -72,8 +72,8 @@ namespace AdvGraphLib {
         public int m_dwCookie;
 
         /// <summary>
-        /// The ref arguments are passed through by reference, so a handler that assigns xPos or yPos
-        /// changes the values the control receives back when this call returns.
+        /// The ref arguments are passed through by reference, so a handler that assigns xPos or
+        /// yPos changes the values the control receives back when this call returns.
         /// </summary>
         public void CursorChange(int index, ref object xPos, ref object yPos) {
             // The field is read twice, once for the null test and once for Invoke; if another
@@ -142,8 +142,9 @@ namespace AdvGraphLib {
         }
 
         /// <summary>
-        /// The int pointIndex is passed by value after the short plotIndex; keeping the argument order identical to
-        /// the interface is needed because the delegate signature mirrors it position by position.
+        /// The int pointIndex is passed by value after the short plotIndex; keeping the argument
+        /// order identical to the interface is needed because the delegate signature mirrors it
+        /// position by position.
         /// </summary>
         public void PlotMouseDown(short button, short shift, ref object xData, ref object yData, short plotIndex, int pointIndex) {
             if ((this.m_PlotMouseDownDelegate != null)) {
@@ -188,8 +189,8 @@ namespace AdvGraphLib {
         }
 
         /// <summary>
-        /// The string errorMessage is handed to the handler as received; an empty or null value is not
-        /// filtered here.
+        /// The string errorMessage is handed to the handler as received; an empty or null value is
+        /// not filtered here.
         /// </summary>
         public void Error(short errorCode, string errorMessage) {
             if ((this.m_ErrorDelegate != null)) {

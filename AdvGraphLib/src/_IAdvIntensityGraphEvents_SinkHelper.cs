@@ -47,8 +47,8 @@ namespace AdvGraphLib {
         public int m_dwCookie;
         
         /// <summary>
-        /// The ref arguments are handed on by reference, so anything the handler assigns to xPos or yPos
-        /// is written back to the caller of this method.
+        /// The ref arguments are handed on by reference, so anything the handler assigns to xPos or
+        /// yPos is written back to the caller of this method.
         /// </summary>
         public void MapAreaMouseDown(short button, short shift, ref object xPos, ref object yPos) {
             if ((m_MapAreaMouseDownDelegate != null)) {
@@ -99,8 +99,8 @@ namespace AdvGraphLib {
         }
         
         /// <summary>
-        /// Gets a short and a string and passes both to the handler as they are. Nothing checks errorMessage,
-        /// so a null string reaches the handler unchanged.
+        /// Gets a short and a string and passes both to the handler as they are. Nothing checks
+        /// errorMessage, so a null string reaches the handler unchanged.
         /// </summary>
         public void Error(short errorCode, string errorMessage) {
             if ((m_ErrorDelegate != null)) {

@@ -248,7 +248,7 @@ namespace Advantech.ActiveDaq.DesignReference
                     value = (int)(physicalData * 10000f / thresholds[i] + 0.5f * (float)System.Math.Sign(physicalData));
                     value /= (float)divisors[i];
                     // When rounding carries the result up to 1000, it is shown as 1 in the next
-                    // larger prefix, and the isCarried moves the prefix up one step below. For example,
+                    // larger prefix, and isCarried moves the prefix up one step below. For example,
                     // 0.0009999 rounds to 1000 u and is shown as 1 m.
                     if (value < 1000f)
                     {
@@ -263,7 +263,7 @@ namespace Advantech.ActiveDaq.DesignReference
                     return "very large";
                 }
             }
-            // The prefix is chosen from the unrounded magnitude, and the isCarried moves it up one step
+            // The prefix is chosen from the unrounded magnitude, and isCarried moves it up one step
             // when rounding reached 1000.
             if (magnitude < 0.001f)
             {
